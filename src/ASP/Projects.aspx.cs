@@ -1,0 +1,103 @@
+using EVBERA.Web.Projects.Masters;
+using System.Web.Profile;
+
+namespace ASP
+{
+    public class products_projects_projects_aspx : EVBERA.Web.Projects.Projects, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler
+    {
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        public products_projects_projects_aspx()
+        {
+            base.AppRelativeVirtualPath = "~/Products/Projects/Projects.aspx";
+            if ((global::ASP.products_projects_projects_aspx.__initialized == false))
+            {
+                string[] fileDependencies = new string[10];
+                fileDependencies[0] = "~/Masters/BaseTemplate.master";
+                fileDependencies[1] = "~/Masters/BodyScripts.ascx";
+                fileDependencies[2] = "~/Masters/HeadStyles.ascx";
+                fileDependencies[3] = "~/Masters/CommonStyles.ascx";
+                fileDependencies[4] = "~/Masters/FirstScripts.ascx";
+                fileDependencies[5] = "~/Products/Projects/Masters/BasicTemplate.Master";
+                fileDependencies[6] = "~/Masters/HeadScripts.ascx";
+                fileDependencies[7] = "~/Masters/ThemeStyles.ascx";
+                fileDependencies[8] = "~/Products/Projects/Projects.aspx";
+                fileDependencies[9] = "~/Masters/CommonBodyScripts.ascx";
+                global::ASP.products_projects_projects_aspx.__fileDependencies = this.GetWrappedFileDependencies(fileDependencies);
+                global::ASP.products_projects_projects_aspx.__initialized = true;
+            }
+        }
+
+        protected global::System.Web.Profile.DefaultProfile Profile
+        {
+            get
+            {
+                return ((global::System.Web.Profile.DefaultProfile)(this.Context.Profile));
+            }
+        }
+
+        protected global::ASP.global_asax ApplicationInstance
+        {
+            get
+            {
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+            }
+        }
+
+        public global::EVBERA.Web.Projects.Masters.BasicTemplate Master
+        {
+            get
+            {
+                return base.Master;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        private void __BuildControlTree(global::ASP.products_projects_projects_aspx __ctrl)
+        {
+
+#line 2 "..\..\Products\Projects\Projects.aspx"
+            __ctrl.MasterPageFile = "~/Products/Projects/Masters/BasicTemplate.Master";
+
+#line default
+#line hidden
+
+#line 2 "..\..\Products\Projects\Projects.aspx"
+            __ctrl.EnableViewStateMac = false;
+
+#line default
+#line hidden
+
+#line 2 "..\..\Products\Projects\Projects.aspx"
+            __ctrl.EnableEventValidation = false;
+
+#line default
+#line hidden
+            this.InitializeCulture();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        protected override void FrameworkInitialize()
+        {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+            this.AddWrappedFileDependencies(global::ASP.products_projects_projects_aspx.__fileDependencies);
+            ((global::EVBERA.Web.Core.BasePage)this).ValidateRequestMode = global::System.Web.UI.ValidateRequestMode.Disabled;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        public override int GetTypeHashCode()
+        {
+            return 5381;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        public override void ProcessRequest(global::System.Web.HttpContext context)
+        {
+            base.ProcessRequest(context);
+        }
+        private static bool __initialized;
+
+        private static object __fileDependencies;
+    }
+}

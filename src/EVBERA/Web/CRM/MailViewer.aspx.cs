@@ -1,0 +1,16 @@
+using EVBERA.Core;
+using EVBERA.Web.CRM.Classes;
+using EVBERA.Web.Projects.Classes;
+using EVBERA.Web.Studio.Controls.Common;
+using EVBERA.Web.Studio.Core;
+using EVBERA.Web.Studio.PublicResources;
+
+namespace EVBERA.Web.CRM
+{
+	/// <summary>
+	/// Declares no members, so all behaviour here is inherited from BasePage.
+	/// </summary>
+	public class MailViewer : BasePage
+	{
+	}
+}
