@@ -2,7 +2,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using EVBERA.Web.Calendar.UserControls;
 using EVBERA.Web.Studio.Controls.Common;
-using EVBERA.Web.Studio.UserControls.Common.DocumentUploader;
 
 namespace ASP
 {

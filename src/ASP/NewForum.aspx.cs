@@ -3,7 +3,6 @@ using System.Web.UI;
 using EVBERA.Web.Community.Forum;
 using EVBERA.Web.Community.Modules.Forum.Resources;
 using EVBERA.Web.Core;
-using EVBERA.Web.Core.Client.HttpHandlers;
 
 namespace ASP
 {
@@ -65,11 +64,11 @@ namespace ASP
         /// Casts to the application class, so it only works when the request runs under that global
         /// class.
         /// </summary>
-        protected global::global_asax ApplicationInstance
+        protected global::ASP.global_asax ApplicationInstance
         {
             get
             {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
 
@@ -205,11 +204,11 @@ namespace ASP
             }
         }
 
-        protected global::global_asax ApplicationInstance
+        protected global::ASP.global_asax ApplicationInstance
         {
             get
             {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
 
@@ -357,11 +356,11 @@ namespace ASP
             }
         }
 
-        protected global::global_asax ApplicationInstance
+        protected global::ASP.global_asax ApplicationInstance
         {
             get
             {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
 
@@ -493,11 +492,11 @@ namespace ASP
             }
         }
 
-        protected global::global_asax ApplicationInstance
+        protected global::ASP.global_asax ApplicationInstance
         {
             get
             {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
 

@@ -1,7 +1,6 @@
 using System.Web;
 using EVBERA.Web.Core.Files;
 using EVBERA.Web.Files.Controls;
-using EVBERA.Web.Files.Helpers;
 using EVBERA.Web.Files.Resources;
 using EVBERA.Web.Studio.Utility;
 namespace ASP

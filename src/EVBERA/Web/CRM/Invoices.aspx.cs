@@ -1,5 +1,3 @@
-using EVBERA.Web.CRM.Classes;
-using EVBERA.Web.Studio.Core;
 using EVBERA.Web.Studio.PublicResources;
 
 using System.Web.UI.WebControls;

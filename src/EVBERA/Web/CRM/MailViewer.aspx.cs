@@ -1,8 +1,6 @@
 using EVBERA.Core;
-using EVBERA.Web.CRM.Classes;
 using EVBERA.Web.Projects.Classes;
 using EVBERA.Web.Studio.Controls.Common;
-using EVBERA.Web.Studio.Core;
 using EVBERA.Web.Studio.PublicResources;
 
 namespace EVBERA.Web.CRM

@@ -1,5 +1,3 @@
-using EVBERA.Common.Security.Authentication;
-using EVBERA.Projects.Core.Domain;
 using EVBERA.Web.Projects.Classes;
 using EVBERA.Web.Projects.Classes.Log;
 

@@ -1,5 +1,4 @@
 using System.Web;
-using EVBERA.Projects.Core.Domain;
 using EVBERA.Web.Projects.Classes;
 using EVBERA.Web.Projects.Classes.Log;
 

@@ -1,9 +1,5 @@
 using System.Web;
-using EVBERA.Projects.Core.Domain;
 using EVBERA.Projects.Core.Domain.Reports;
-using EVBERA.Projects.Core.Services.NotifyService;
-using EVBERA.Projects.Engine;
-using EVBERA.Web.Core.Utility;
 using EVBERA.Web.Projects.Classes;
 using EVBERA.Web.Projects.Classes.Log;
 

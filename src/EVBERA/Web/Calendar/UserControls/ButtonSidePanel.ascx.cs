@@ -3,10 +3,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using EVBERA.Core;
 using EVBERA.Core.Users;
-using EVBERA.Web.Calendar.Resources;
-using EVBERA.Web.Calendar.Services.iCal;
 using EVBERA.Web.Core;
-using EVBERA.Web.Core.Utility.Settings;
 using EVBERA.Web.Studio.Utility;
 
 namespace EVBERA.Web.Calendar.UserControls

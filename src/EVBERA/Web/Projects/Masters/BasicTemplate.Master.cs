@@ -1,9 +1,7 @@
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using EVBERA.Common.Web;
 using EVBERA.Web.Projects.Classes;
-using EVBERA.Web.Studio.UserControls.Statistics;
 
 namespace EVBERA.Web.Projects.Masters
 {

@@ -1,19 +1,12 @@
 using System.Web;
-using EVBERA.Common.Threading.Progress;
 using EVBERA.Core;
 using EVBERA.CRM.Core;
-using EVBERA.CRM.Core.Dao;
 using EVBERA.CRM.Core.Enums;
-using EVBERA.CRM.Resources;
-using EVBERA.Web.CRM.Classes;
-using EVBERA.Web.Studio.Core;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using EVBERA.MessagingSystem;
 using EVBERA.CRM.ApiModels;
 using EVBERA.Web.Studio.Core.Notify;
-using EVBERA.Web.CRM.Core.Enums;
 
 namespace EVBERA.Web.CRM.Controls.CommonList
 {

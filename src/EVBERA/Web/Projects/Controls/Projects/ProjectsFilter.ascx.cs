@@ -1,9 +1,7 @@
 using System.Web;
 using System.Web.UI.WebControls;
-using EVBERA.Projects.Core.Domain;
 using EVBERA.Web.Projects.Classes;
 using EVBERA.Web.Projects.Resources;
-using EVBERA.Web.Projects.Configuration;
 
 namespace EVBERA.Web.Projects.Controls.Projects
 {

@@ -1,8 +1,13 @@
 using System;
 using System.Web;
+using EVBERA.Api.Impl;
+using EVBERA.Core;
 using EVBERA.Core.Billing;
+using EVBERA.Web.Core.WhiteLabel;
 using EVBERA.Web.Core.Utility.Skins;
 using EVBERA.Web.Studio.Controls.Common;
+using EVBERA.Web.Studio.Core.Notify;
+using EVBERA.Web.Studio.Utility;
 
 namespace EVBERA.Web.Studio.UserControls.Settings
 {
@@ -57,10 +62,10 @@ namespace EVBERA.Web.Studio.UserControls.Settings
 
             Page.RegisterStyle("~/productsettings/branding/css/branding.less","~/usercontrols/common/helpcardsettingsholder/css/helpcardsettingsholder.less");
 
-            Page.RegisterBodyScripts(ResolveUri("~/productsettings/branding/js/branding.js"),
-                                    ResolveUri("~/productsettings/branding/js/commonprogressbar.js"),
-                                    ResolveUri("~/js/third-party/jquery/jscrollpane.js"),
-                                    ResolveUri("~/js/doubleclickpaste.js"));
+            Page.RegisterBodyScripts(ResolveUrl("~/productsettings/branding/js/branding.js"),
+                                    ResolveUrl("~/productsettings/branding/js/commonprogressbar.js"),
+                                    ResolveUrl("~/js/third-party/jquery/jscrollpane.js"),
+                                    ResolveUrl("~/js/doubleclickpaste.js"));
 
         }
     }

@@ -1,0 +1,7 @@
+namespace EVBERA.CRM.ApiModels
+{
+    /// <summary>An item offered by a list's filter.</summary>
+    public class ListItemView
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace EVBERA.Web.Community.News.Code
+{
+    public class Feed
+    {
+        public long Id { get; set; }
+    }
+}

@@ -1,0 +1,1 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="EVBERA.Web.Community.News.Controls.FeedItem" %>
