@@ -7,6 +7,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Net.Sockets;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Xml;
 using Mono.Data.Sqlite;
@@ -107,6 +108,34 @@ namespace EVBERA.Web.Studio.Tests
         public HttpResponseMessage Post(string path, IDictionary<string, string> form, string email = null)
         {
             using (var client = Client(email)) return client.PostAsync(path, new FormUrlEncodedContent(form)).Result;
+        }
+
+        /// <summary>
+        /// Gets the page and posts its form back: its hidden fields plus these values. A key
+        /// without "$" is a control's ID and stands for the field whose name ends in "$" + ID; so
+        /// does an "__EVENTTARGET" value.
+        /// </summary>
+        public HttpResponseMessage PostBack(string path, IDictionary<string, string> values, string email = null)
+        {
+            var html = Html(path, email);
+            var form = new Dictionary<string, string>();
+            foreach (Match hidden in Regex.Matches(html, "<input type=\"hidden\" name=\"([^\"]+)\"[^>]*? value=\"([^\"]*)\""))
+            {
+                form[hidden.Groups[1].Value] = WebUtility.HtmlDecode(hidden.Groups[2].Value);
+            }
+            foreach (var value in values)
+            {
+                var name = value.Key.Contains("$") || value.Key.StartsWith("__") ? value.Key : UniqueName(html, value.Key);
+                form[name] = value.Key == "__EVENTTARGET" && !value.Value.Contains("$") ? UniqueName(html, value.Value) : value.Value;
+            }
+            return Post(path, form, email);
+        }
+
+        private static string UniqueName(string html, string id)
+        {
+            var match = Regex.Match(html, "(?:name=\"|__doPostBack\\(&#39;|__doPostBack\\(')([^\"&']*\\$" + Regex.Escape(id) + ")[\"&']");
+            Assert.True(match.Success, "No field " + id + " in:\n" + html);
+            return match.Groups[1].Value;
         }
 
         /// <summary>Runs SQL on the site's database; each "?" takes the next argument.</summary>
