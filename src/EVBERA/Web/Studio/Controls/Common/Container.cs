@@ -4,22 +4,20 @@ using System.Web.UI.WebControls;
 namespace EVBERA.Web.Studio.Controls.Common
 {
     /// <summary>
-    /// A frame that renders its Header, then its Body.
+    /// A frame: a block with the container's client ID around its Header, then its Body (or the
+    /// controls its markup holds).
     /// </summary>
-    [ParseChildren(true), PersistChildren(false)]
     public class Container : Control, INamingContainer
     {
         private PlaceHolder _header;
         private PlaceHolder _body;
 
-        [PersistenceMode(PersistenceMode.InnerProperty)]
         public PlaceHolder Header
         {
             get { return _header; }
-            set { _header = value; Controls.Add(value); }
+            set { _header = value; Controls.AddAt(0, value); }
         }
 
-        [PersistenceMode(PersistenceMode.InnerProperty)]
         public PlaceHolder Body
         {
             get { return _body; }
@@ -28,8 +26,10 @@ namespace EVBERA.Web.Studio.Controls.Common
 
         protected override void Render(HtmlTextWriter writer)
         {
-            if (_header != null) _header.RenderControl(writer);
-            if (_body != null) _body.RenderControl(writer);
+            writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
+            writer.RenderBeginTag(HtmlTextWriterTag.Div);
+            RenderChildren(writer);
+            writer.RenderEndTag();
         }
     }
 }
