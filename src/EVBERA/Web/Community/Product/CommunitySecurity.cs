@@ -1,3 +1,4 @@
+using System;
 using EVBERA.Core;
 
 namespace EVBERA.Web.Community.Product
@@ -11,7 +12,7 @@ namespace EVBERA.Web.Community.Product
         public static bool IsOutsider()
         {
             var user = SecurityContext.CurrentAccount;
-            return user.IsOutsider || !SecurityContext.IsAuthenticated;
+            return user.IsOutsider || user.ID == Guid.Empty;
         }
 
         public static bool IsAdministrator()
