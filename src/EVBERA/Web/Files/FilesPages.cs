@@ -1,7 +1,10 @@
+using System;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using EVBERA.Files.Core;
 using EVBERA.Web.Core;
+using EVBERA.Web.Files.Controls;
+using EVBERA.Web.Files.Resources;
 
 namespace EVBERA.Web.Files
 {
@@ -22,9 +25,10 @@ namespace EVBERA.Web.Files
         protected Button ButtonCreatePresentation;
         protected PlaceHolder CommonContainerHolder;
 
+        /// <summary>The request names a file to convert (query parameter fileId).</summary>
         protected bool IsConvert
         {
-            get { return false; }
+            get { return !string.IsNullOrEmpty(Request.QueryString["fileId"]); }
         }
     }
 
@@ -35,22 +39,49 @@ namespace EVBERA.Web.Files
 
         protected string RequestExt
         {
-            get { return ""; }
+            get { return Request.QueryString["fileExt"]; }
         }
 
         protected FilterType RequestType
         {
-            get { return FilterType.None; }
+            get
+            {
+                FilterType filterType;
+                return Enum.TryParse(Request.QueryString["documentType"], true, out filterType) && Enum.IsDefined(typeof(FilterType), filterType)
+                           ? filterType
+                           : FilterType.None;
+            }
         }
 
         protected bool FromEditor
         {
-            get { return false; }
+            get
+            {
+                bool fromEditor;
+                return bool.TryParse(Request.QueryString["editor"], out fromEditor) && fromEditor;
+            }
+        }
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            var contentList = (ContentList)LoadControl(ContentList.Location);
+            contentList.AddFilterContainer = RequestType != FilterType.None;
+            CommonContainerHolder.Controls.Add(contentList);
         }
 
         protected string GetTypeString(FilterType filterType)
         {
-            return "";
+            switch (filterType)
+            {
+                case FilterType.DocumentsOnly:
+                    return FilesUCResource.TypeDocument;
+                case FilterType.SpreadsheetsOnly:
+                    return FilesUCResource.TypeSpreadsheet;
+                case FilterType.PresentationsOnly:
+                    return FilesUCResource.TypePresentation;
+                default:
+                    return string.Empty;
+            }
         }
     }
 
@@ -61,12 +92,17 @@ namespace EVBERA.Web.Files
 
         protected string RequestFileTitle
         {
-            get { return ""; }
+            get { return Request.QueryString["title"]; }
         }
 
         protected string RequestUrl
         {
-            get { return ""; }
+            get { return Request.QueryString["url"]; }
+        }
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            CommonContainerHolder.Controls.Add(LoadControl(ContentList.Location));
         }
     }
 

@@ -13,9 +13,19 @@ namespace EVBERA.Web.Core.Files
     {
         public static readonly Dictionary<FileType, string> InternalExtension = new Dictionary<FileType, string>
         {
-            { FileType.Document, "" },
-            { FileType.Spreadsheet, "" },
-            { FileType.Presentation, "" }
+            { FileType.Document, ".docx" },
+            { FileType.Spreadsheet, ".xlsx" },
+            { FileType.Presentation, ".pptx" }
+        };
+
+        public static readonly List<string> ExtsWebPreviewed = new List<string>
+        {
+            ".docx", ".doc", ".odt", ".rtf", ".txt", ".html", ".pdf", ".xlsx", ".xls", ".ods", ".csv", ".pptx", ".ppt", ".odp"
+        };
+
+        public static readonly List<string> ExtsWebEdited = new List<string>
+        {
+            ".docx", ".odt", ".rtf", ".txt", ".html", ".xlsx", ".ods", ".csv", ".pptx", ".odp"
         };
     }
 }
