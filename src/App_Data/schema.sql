@@ -12,3 +12,25 @@ CREATE TABLE users (
 -- The one seeded account: the portal's administrator.
 INSERT INTO users (id, email, first_name, last_name, is_admin)
 VALUES ('00000000-0000-0000-0000-000000000001', 'admin@portal.local', 'Portal', 'Administrator', 1);
+
+-- Projects: the activity log, saved report templates and the reports generated.
+CREATE TABLE projects_activity_log (
+    id INTEGER PRIMARY KEY,
+    project_title TEXT NOT NULL,
+    user_id TEXT NOT NULL,
+    date DATETIME NOT NULL,
+    action TEXT NOT NULL DEFAULT ''
+);
+
+CREATE TABLE projects_report_templates (
+    id INTEGER PRIMARY KEY,
+    name TEXT NOT NULL,
+    report_type INTEGER NOT NULL
+);
+
+CREATE TABLE projects_reports (
+    id INTEGER PRIMARY KEY,
+    report_type INTEGER NOT NULL,
+    create_on DATETIME NOT NULL,
+    create_by TEXT NOT NULL
+);
