@@ -12,3 +12,27 @@ CREATE TABLE users (
 -- The one seeded account: the portal's administrator.
 INSERT INTO users (id, email, first_name, last_name, is_admin)
 VALUES ('00000000-0000-0000-0000-000000000001', 'admin@portal.local', 'Portal', 'Administrator', 1);
+
+-- Wiki: pages by name with numbered versions, the categories a page is in, files uploaded from the editor.
+CREATE TABLE wiki_pages (
+    name TEXT NOT NULL,
+    version INTEGER NOT NULL,
+    body TEXT NOT NULL DEFAULT '',
+    user_id TEXT NOT NULL,
+    created DATETIME NOT NULL,
+    PRIMARY KEY (name, version)
+);
+
+CREATE TABLE wiki_categories (
+    page_name TEXT NOT NULL,
+    category_name TEXT NOT NULL,
+    PRIMARY KEY (page_name, category_name)
+);
+
+CREATE TABLE wiki_files (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    name TEXT NOT NULL,
+    content BLOB NOT NULL,
+    user_id TEXT NOT NULL,
+    created DATETIME NOT NULL
+);
