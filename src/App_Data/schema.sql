@@ -33,4 +33,27 @@ CREATE TABLE projects_reports (
     report_type INTEGER NOT NULL,
     create_on DATETIME NOT NULL,
     create_by TEXT NOT NULL
+
+-- Wiki: pages by name with numbered versions, the categories a page is in, files uploaded from the editor.
+CREATE TABLE wiki_pages (
+    name TEXT NOT NULL,
+    version INTEGER NOT NULL,
+    body TEXT NOT NULL DEFAULT '',
+    user_id TEXT NOT NULL,
+    created DATETIME NOT NULL,
+    PRIMARY KEY (name, version)
+);
+
+CREATE TABLE wiki_categories (
+    page_name TEXT NOT NULL,
+    category_name TEXT NOT NULL,
+    PRIMARY KEY (page_name, category_name)
+);
+
+CREATE TABLE wiki_files (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    name TEXT NOT NULL,
+    content BLOB NOT NULL,
+    user_id TEXT NOT NULL,
+    created DATETIME NOT NULL
 );
