@@ -33,6 +33,7 @@ CREATE TABLE projects_reports (
     report_type INTEGER NOT NULL,
     create_on DATETIME NOT NULL,
     create_by TEXT NOT NULL
+);
 
 -- Wiki: pages by name with numbered versions, the categories a page is in, files uploaded from the editor.
 CREATE TABLE wiki_pages (
