@@ -12,3 +12,13 @@ CREATE TABLE users (
 -- The one seeded account: the portal's administrator.
 INSERT INTO users (id, email, first_name, last_name, is_admin)
 VALUES ('00000000-0000-0000-0000-000000000001', 'admin@portal.local', 'Portal', 'Administrator', 1);
+
+-- Bookmarks: the addresses members save, newest first by created.
+CREATE TABLE bookmarks (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    url TEXT NOT NULL,
+    name TEXT NOT NULL,
+    description TEXT NOT NULL DEFAULT '',
+    user_id TEXT NOT NULL,
+    created DATETIME NOT NULL
+);
