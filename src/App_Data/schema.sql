@@ -58,3 +58,13 @@ CREATE TABLE wiki_files (
     user_id TEXT NOT NULL,
     created DATETIME NOT NULL
 );
+
+-- Bookmarks: the addresses members save, newest first by created.
+CREATE TABLE bookmarks (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    url TEXT NOT NULL,
+    name TEXT NOT NULL,
+    description TEXT NOT NULL DEFAULT '',
+    user_id TEXT NOT NULL,
+    created DATETIME NOT NULL
+);
