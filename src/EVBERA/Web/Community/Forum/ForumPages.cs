@@ -1,12 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using EVBERA.Core;
+using EVBERA.Web.Community.Modules.Forum.Resources;
+using EVBERA.Web.Community.Product;
 using EVBERA.Web.Core;
 using EVBERA.Web.Studio.Controls.Common;
 using EVBERA.Web.UserControls.Forum.Common;
 
 namespace EVBERA.Web.Community.Forum
 {
-    /// <summary>What the forum pages have in common; their markup reads these members.</summary>
+    /// <summary>
+    /// What the forum pages have in common; their markup reads these members. The markup pages
+    /// (Topics, Posts, EditTopic, UserTopics) declare only their controls, so their work is done
+    /// here; the other pages override Page_Load.
+    /// </summary>
     public class ForumPage : BasePage
     {
         protected string ForumPageTitle { get; set; }
@@ -20,6 +32,228 @@ namespace EVBERA.Web.Community.Forum
         protected string ForumTitle { get; set; }
 
         protected bool EnableDelete { get; set; }
+
+        protected virtual void Page_Load(object sender, EventArgs e)
+        {
+            if (this is Topics) LoadTopics();
+            else if (this is Posts) LoadPosts();
+            else if (this is EditTopic) LoadTopicEditor();
+            else if (this is UserTopics) LoadUserTopics();
+        }
+
+        #region Markup pages
+
+        private void LoadTopics()
+        {
+            var holder = Holder("topicsHolder");
+            var thread = ForumDataProvider.GetThread(QueryID("f"));
+            if (thread == null)
+            {
+                holder.Controls.Add(Message(ForumResource.ForumNotFoundMessage));
+                return;
+            }
+            ForumTitle = thread.Title;
+            EnableDelete = CommunitySecurity.IsAdministrator();
+            if (!CommunitySecurity.IsOutsider()) AddField(holder, Link("NewPost.aspx?f=" + thread.ID, ForumResource.NewTopicLink), null);
+            var navigator = Navigator("PagingHolder", thread.TopicCount);
+            holder.Controls.Add(TopicList(ForumDataProvider.GetTopics(thread.ID, navigator.Offset, navigator.EntryCountOnPage)));
+        }
+
+        private void LoadPosts()
+        {
+            var holder = Holder("postListHolder");
+            var topic = ForumDataProvider.GetTopic(QueryID("t"));
+            if (topic == null)
+            {
+                holder.Controls.Add(Message(ForumResource.TopicNotFoundMessage));
+                return;
+            }
+            var thread = ForumDataProvider.GetThread(topic.ThreadID);
+            ForumPageTitle = topic.Title;
+            ForumPageParentIn = ForumResource.InForum;
+            ForumPageParentURL = "Topics.aspx?f=" + thread.ID;
+            ForumPageParentTitle = thread.Title;
+            var navigator = Navigator("PagingHolder", topic.PostCount);
+            var html = new StringBuilder();
+            foreach (var post in ForumDataProvider.GetPosts(topic.ID, navigator.Offset, navigator.EntryCountOnPage))
+            {
+                html.AppendFormat("<div class=\"forum-post\"><div class=\"describe-text\">{0} {1}</div><div>{2}</div></div>",
+                    UserLink(post.AuthorID), post.CreateDate.ToString("g"), HttpUtility.HtmlEncode(post.Text).Replace("\n", "<br />"));
+            }
+            holder.Controls.Add(new Literal { Text = html.ToString() });
+            if (!CommunitySecurity.IsOutsider()) AddField(holder, Link("NewPost.aspx?t=" + topic.ID, ForumResource.ReplyLink), null);
+            if (CanEdit(topic)) AddField(holder, Link("EditTopic.aspx?t=" + topic.ID, ForumResource.EditTopicLink), null);
+        }
+
+        private void LoadTopicEditor()
+        {
+            var holder = Holder("topicEditorHolder");
+            var topic = ForumDataProvider.GetTopic(QueryID("t"));
+            if (topic == null)
+            {
+                holder.Controls.Add(Message(ForumResource.TopicNotFoundMessage));
+                return;
+            }
+            if (!CanEdit(topic))
+            {
+                Refuse();
+                return;
+            }
+            var message = new Literal();
+            var title = new TextBox { ID = "title", Text = topic.Title, CssClass = "textEdit" };
+            var save = new Button { ID = "saveButton", Text = ForumResource.SaveButton, CssClass = "button blue" };
+            save.Click += delegate
+            {
+                if (title.Text.Trim().Length == 0)
+                {
+                    message.Text = ErrorMessage(ForumResource.ErrorEmptyTitle);
+                    return;
+                }
+                ForumDataProvider.UpdateTopicTitle(topic.ID, title.Text.Trim());
+                Response.Redirect("Posts.aspx?t=" + topic.ID);
+            };
+            holder.Controls.Add(message);
+            AddField(holder, title, ForumResource.TitleLabel);
+            AddField(holder, save, null);
+        }
+
+        private void LoadUserTopics()
+        {
+            Guid userID;
+            Guid.TryParse(Request["uid"], out userID);
+            var navigator = Navigator("bottomPageNavigatorHolder", ForumDataProvider.GetUserTopicCount(userID));
+            Holder("topicListHolder").Controls.Add(TopicList(ForumDataProvider.GetUserTopics(userID, navigator.Offset, navigator.EntryCountOnPage)));
+        }
+
+        #endregion
+
+        #region Helpers
+
+        /// <summary>The control of the page with this ID, wherever the masters put it.</summary>
+        private PlaceHolder Holder(string id)
+        {
+            return (PlaceHolder)Find(this, id);
+        }
+
+        private static Control Find(Control parent, string id)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                var found = child.ID == id ? child : Find(child, id);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        private PageNavigator Navigator(string holderID, int count)
+        {
+            var navigator = new PageNavigator { EntryCount = count };
+            Holder(holderID).Controls.Add(navigator);
+            return navigator;
+        }
+
+        protected int QueryID(string name)
+        {
+            int id;
+            int.TryParse(Request[name], out id);
+            return id;
+        }
+
+        /// <summary>Answers 403 and ends the response; the caller returns after it.</summary>
+        protected void Refuse()
+        {
+            Response.StatusCode = 403;
+            Response.ContentType = "text/plain";
+            Response.Write(ForumResource.AccessDeniedMessage);
+            Response.End();
+        }
+
+        private static bool CanEdit(Topic topic)
+        {
+            return CommunitySecurity.IsAdministrator() || topic.AuthorID == SecurityContext.CurrentAccount.ID;
+        }
+
+        protected static Control Message(string text)
+        {
+            return new Literal { Text = "<div class=\"infoPanel\">" + HttpUtility.HtmlEncode(text) + "</div>" };
+        }
+
+        protected static string ErrorMessage(string text)
+        {
+            return "<div class=\"infoPanel alert\">" + HttpUtility.HtmlEncode(text) + "</div>";
+        }
+
+        protected static Control Link(string url, string text)
+        {
+            return new HyperLink { NavigateUrl = url, Text = HttpUtility.HtmlEncode(text), CssClass = "link underline" };
+        }
+
+        /// <summary>Adds a control to the form in its own block, under its label when it has one.</summary>
+        protected static void AddField(Control holder, Control control, string label)
+        {
+            var block = new Panel { CssClass = "headerPanel-splitter", Visible = control.Visible };
+            if (label != null) block.Controls.Add(new Literal { Text = "<div class=\"headerPanelSmall\"><b>" + HttpUtility.HtmlEncode(label) + ":</b></div>" });
+            block.Controls.Add(control);
+            holder.Controls.Add(block);
+        }
+
+        private static string UserLink(Guid userID)
+        {
+            return string.Format("<a class=\"link\" href=\"UserTopics.aspx?uid={0}\">{1}</a>", userID,
+                HttpUtility.HtmlEncode(CoreContext.UserManager.GetUsers(userID).DisplayName));
+        }
+
+        private static string RecentPost(Post post)
+        {
+            return post == null ? "" : post.CreateDate.ToString("g") + "<br />" + UserLink(post.AuthorID);
+        }
+
+        private static Control TopicList(List<Topic> topics)
+        {
+            if (topics.Count == 0) return Message(ForumResource.NoTopicsMessage);
+            var html = new StringBuilder("<table class=\"forum-topics\" width=\"100%\" cellpadding=\"5\" cellspacing=\"0\"><tr>");
+            foreach (var column in new[] { ForumResource.TopicTitle, ForumResource.Author, ForumResource.PostCount, ForumResource.RecentUpdate })
+            {
+                html.AppendFormat("<th align=\"left\">{0}</th>", HttpUtility.HtmlEncode(column));
+            }
+            html.Append("</tr>");
+            foreach (var topic in topics)
+            {
+                html.AppendFormat("<tr><td><a class=\"link bold\" href=\"Posts.aspx?t={0}\">{1}</a></td><td>{2}</td><td>{3}</td><td>{4}</td></tr>",
+                    topic.ID, HttpUtility.HtmlEncode(topic.Title), UserLink(topic.AuthorID), topic.PostCount, RecentPost(topic.RecentPost));
+            }
+            return new Literal { Text = html.Append("</table>").ToString() };
+        }
+
+        /// <summary>Each category with its forums, in the columns of the forum list's header (with that header when asked).</summary>
+        protected static Control ForumList(bool withHeader)
+        {
+            var threads = ForumDataProvider.GetThreads();
+            if (threads.Count == 0) return Message(ForumResource.NoForumsMessage);
+            var html = new StringBuilder();
+            if (withHeader)
+            {
+                html.AppendFormat("<table width=\"100%\" cellpadding=\"0\" cellspacing=\"0\"><tr><th align=\"left\">{0}</th><th style=\"width: 100px;\">{1}</th>" +
+                    "<th style=\"width: 100px;\">{2}</th><th align=\"left\" style=\"width: 180px;\">{3}</th></tr></table>",
+                    ForumResource.Thread, ForumResource.TopicCount, ForumResource.PostCount, ForumResource.RecentUpdate);
+            }
+            foreach (var category in ForumDataProvider.GetCategories())
+            {
+                html.AppendFormat("<div class=\"forum_categoryHeader\"><b>{0}</b> <span class=\"describe-text\">{1}</span></div>",
+                    HttpUtility.HtmlEncode(category.Title), HttpUtility.HtmlEncode(category.Description));
+                html.Append("<table width=\"100%\" border=\"0\" cellpadding=\"0\" cellspacing=\"0\">");
+                foreach (var thread in threads.Where(t => t.CategoryID == category.ID))
+                {
+                    html.AppendFormat("<tr><td style=\"padding-left: 5px;\"><a class=\"link bold\" href=\"Topics.aspx?f={0}\">{1}</a><div class=\"describe-text\">{2}</div></td>" +
+                        "<td style=\"width: 100px;\" align=\"center\">{3}</td><td style=\"width: 100px;\" align=\"center\">{4}</td><td style=\"width: 180px;\">{5}</td></tr>",
+                        thread.ID, HttpUtility.HtmlEncode(thread.Title), HttpUtility.HtmlEncode(thread.Description), thread.TopicCount, thread.PostCount, RecentPost(thread.RecentPost));
+                }
+                html.Append("</table>");
+            }
+            return new Literal { Text = html.ToString() };
+        }
+
+        #endregion
     }
 
     /// <summary>Code-behind of ~/Products/Community/Modules/Forum/Forum.Master.</summary>
@@ -37,29 +271,127 @@ namespace EVBERA.Web.Community.Forum
     public class ManagementCenter : ForumPage
     {
         protected PlaceHolder controlPanel;
+
+        protected override void Page_Load(object sender, EventArgs e)
+        {
+            if (!CommunitySecurity.IsAdministrator())
+            {
+                Refuse();
+                return;
+            }
+            AddField(controlPanel, Link("NewForum.aspx", ForumResource.AddThreadCategoryTitle), null);
+            controlPanel.Controls.Add(ForumList(true));
+        }
     }
 
     public class Default : ForumPage
     {
         protected PlaceHolder _headerHolder;
         protected PlaceHolder forumListHolder;
+
+        protected override void Page_Load(object sender, EventArgs e)
+        {
+            forumListHolder.Controls.Add(ForumList(false));
+        }
     }
 
+    /// <summary>Starts a topic in the forum ?f=ID, or replies to the topic ?t=ID; members only.</summary>
     public class NewPost : ForumPage
     {
         protected string PageTitle
         {
-            get { return ""; }
+            get { return Request["t"] == null ? ForumResource.NewTopicPageTitle : ForumResource.NewPostPageTitle; }
         }
 
         protected PlaceHolder _newPostHolder;
+
+        protected override void Page_Load(object sender, EventArgs e)
+        {
+            if (CommunitySecurity.IsOutsider())
+            {
+                Refuse();
+                return;
+            }
+            var topic = ForumDataProvider.GetTopic(QueryID("t"));
+            var thread = Request["t"] == null ? ForumDataProvider.GetThread(QueryID("f")) : null;
+            if (topic == null && thread == null)
+            {
+                _newPostHolder.Controls.Add(Message(Request["t"] == null ? ForumResource.ForumNotFoundMessage : ForumResource.TopicNotFoundMessage));
+                return;
+            }
+            var message = new Literal();
+            var title = new TextBox { ID = "title", CssClass = "textEdit", Visible = topic == null };
+            var text = new TextBox { ID = "text", TextMode = TextBoxMode.MultiLine, Rows = 8, CssClass = "textEdit" };
+            var post = new Button { ID = "postButton", Text = ForumResource.PostButton, CssClass = "button blue" };
+            post.Click += delegate
+            {
+                var body = text.Text.Trim();
+                if (body.Length == 0 || topic == null && title.Text.Trim().Length == 0)
+                {
+                    message.Text = ErrorMessage(body.Length == 0 ? ForumResource.ErrorEmptyText : ForumResource.ErrorEmptyTitle);
+                    return;
+                }
+                var author = SecurityContext.CurrentAccount.ID;
+                var topicID = topic == null ? ForumDataProvider.CreateTopic(thread.ID, title.Text.Trim(), body, author) : topic.ID;
+                if (topic != null) ForumDataProvider.CreatePost(topicID, body, author);
+                Response.Redirect("Posts.aspx?t=" + topicID);
+            };
+            _newPostHolder.Controls.Add(message);
+            AddField(_newPostHolder, title, ForumResource.TitleLabel);
+            AddField(_newPostHolder, text, ForumResource.TextLabel);
+            AddField(_newPostHolder, post, null);
+        }
     }
 
+    /// <summary>
+    /// Creates a forum, in a new category or an existing one; administrators only. The forum
+    /// script posts the form's values (categoryID, categoryName, categoryDescription, threadName,
+    /// threadDescription) to this page, which answers with nothing or, with status 400, the reason.
+    /// </summary>
     public class NewForum : ForumPage
     {
+        protected override void Page_Load(object sender, EventArgs e)
+        {
+            if (!CommunitySecurity.IsAdministrator())
+            {
+                Refuse();
+                return;
+            }
+            if (Request.Form["threadName"] == null) return;
+            var error = Save();
+            if (error != null)
+            {
+                Response.StatusCode = 400;
+                Response.ContentType = "text/plain";
+                Response.Write(error);
+            }
+            Response.End();
+        }
+
+        private string Save()
+        {
+            var threadName = Request.Form["threadName"].Trim();
+            var categoryName = (Request.Form["categoryName"] ?? "").Trim();
+            var categoryID = QueryID("categoryID");
+            if (threadName.Length == 0) return ForumResource.ErrorEmptyThreadName;
+            if (categoryName.Length == 0 && ForumDataProvider.GetCategories().All(c => c.ID != categoryID)) return ForumResource.ErrorEmptyCategoryName;
+            if (categoryName.Length > 0) categoryID = ForumDataProvider.CreateCategory(categoryName, Request.Form["categoryDescription"] ?? "");
+            ForumDataProvider.CreateThread(categoryID, threadName, Request.Form["threadDescription"] ?? "");
+            return null;
+        }
+
+        /// <summary>A list of the existing categories to put the forum in; empty when there are none.</summary>
         protected string GetCategoryList()
         {
-            return "";
+            var categories = ForumDataProvider.GetCategories();
+            if (categories.Count == 0) return "";
+            var html = new StringBuilder("<div class=\"headerPanelSmall\"><b>" + HttpUtility.HtmlEncode(ForumResource.ExistingCategory) + ":</b></div>");
+            html.Append("<select id=\"forum_fmCategoryID\" class=\"comboBox\">");
+            foreach (var category in categories)
+            {
+                html.AppendFormat("<option value=\"{0}\">{1}</option>", category.ID, HttpUtility.HtmlEncode(category.Title));
+            }
+            return html.Append("</select>").ToString();
         }
     }
 }
