@@ -68,3 +68,33 @@ CREATE TABLE bookmarks (
     user_id TEXT NOT NULL,
     created DATETIME NOT NULL
 );
+
+-- Forum: categories, forums in a category, topics in a forum, posts in a topic.
+CREATE TABLE forum_categories (
+    id INTEGER PRIMARY KEY,
+    name TEXT NOT NULL,
+    description TEXT NOT NULL DEFAULT ''
+);
+
+CREATE TABLE forum_forums (
+    id INTEGER PRIMARY KEY,
+    category_id INTEGER NOT NULL REFERENCES forum_categories (id),
+    name TEXT NOT NULL,
+    description TEXT NOT NULL DEFAULT ''
+);
+
+CREATE TABLE forum_topics (
+    id INTEGER PRIMARY KEY,
+    forum_id INTEGER NOT NULL REFERENCES forum_forums (id),
+    title TEXT NOT NULL,
+    author TEXT NOT NULL,
+    created DATETIME NOT NULL
+);
+
+CREATE TABLE forum_posts (
+    id INTEGER PRIMARY KEY,
+    topic_id INTEGER NOT NULL REFERENCES forum_topics (id),
+    text TEXT NOT NULL,
+    author TEXT NOT NULL,
+    created DATETIME NOT NULL
+);
