@@ -14,11 +14,7 @@ using EVBERA.Web.UserControls.Forum.Common;
 
 namespace EVBERA.Web.Community.Forum
 {
-    /// <summary>
-    /// What the forum pages have in common; their markup reads these members. The markup pages
-    /// (Topics, Posts, EditTopic, UserTopics) declare only their controls, so their work is done
-    /// here; the other pages override Page_Load.
-    /// </summary>
+    /// <summary>What the forum pages have in common; their markup reads these members.</summary>
     public class ForumPage : BasePage
     {
         protected string ForumPageTitle { get; set; }
@@ -33,122 +29,12 @@ namespace EVBERA.Web.Community.Forum
 
         protected bool EnableDelete { get; set; }
 
-        protected virtual void Page_Load(object sender, EventArgs e)
-        {
-            if (this is Topics) LoadTopics();
-            else if (this is Posts) LoadPosts();
-            else if (this is EditTopic) LoadTopicEditor();
-            else if (this is UserTopics) LoadUserTopics();
-        }
-
-        #region Markup pages
-
-        private void LoadTopics()
-        {
-            var holder = Holder("topicsHolder");
-            var thread = ForumDataProvider.GetThread(QueryID("f"));
-            if (thread == null)
-            {
-                holder.Controls.Add(Message(ForumResource.ForumNotFoundMessage));
-                return;
-            }
-            ForumTitle = thread.Title;
-            EnableDelete = CommunitySecurity.IsAdministrator();
-            if (!CommunitySecurity.IsOutsider()) AddField(holder, Link("NewPost.aspx?f=" + thread.ID, ForumResource.NewTopicLink), null);
-            var navigator = Navigator("PagingHolder", thread.TopicCount);
-            holder.Controls.Add(TopicList(ForumDataProvider.GetTopics(thread.ID, navigator.Offset, navigator.EntryCountOnPage)));
-        }
-
-        private void LoadPosts()
-        {
-            var holder = Holder("postListHolder");
-            var topic = ForumDataProvider.GetTopic(QueryID("t"));
-            if (topic == null)
-            {
-                holder.Controls.Add(Message(ForumResource.TopicNotFoundMessage));
-                return;
-            }
-            var thread = ForumDataProvider.GetThread(topic.ThreadID);
-            ForumPageTitle = topic.Title;
-            ForumPageParentIn = ForumResource.InForum;
-            ForumPageParentURL = "Topics.aspx?f=" + thread.ID;
-            ForumPageParentTitle = thread.Title;
-            var navigator = Navigator("PagingHolder", topic.PostCount);
-            var html = new StringBuilder();
-            foreach (var post in ForumDataProvider.GetPosts(topic.ID, navigator.Offset, navigator.EntryCountOnPage))
-            {
-                html.AppendFormat("<div class=\"forum-post\"><div class=\"describe-text\">{0} {1}</div><div>{2}</div></div>",
-                    UserLink(post.AuthorID), post.CreateDate.ToString("g"), HttpUtility.HtmlEncode(post.Text).Replace("\n", "<br />"));
-            }
-            holder.Controls.Add(new Literal { Text = html.ToString() });
-            if (!CommunitySecurity.IsOutsider()) AddField(holder, Link("NewPost.aspx?t=" + topic.ID, ForumResource.ReplyLink), null);
-            if (CanEdit(topic)) AddField(holder, Link("EditTopic.aspx?t=" + topic.ID, ForumResource.EditTopicLink), null);
-        }
-
-        private void LoadTopicEditor()
-        {
-            var holder = Holder("topicEditorHolder");
-            var topic = ForumDataProvider.GetTopic(QueryID("t"));
-            if (topic == null)
-            {
-                holder.Controls.Add(Message(ForumResource.TopicNotFoundMessage));
-                return;
-            }
-            if (!CanEdit(topic))
-            {
-                Refuse();
-                return;
-            }
-            var message = new Literal();
-            var title = new TextBox { ID = "title", Text = topic.Title, CssClass = "textEdit" };
-            var save = new Button { ID = "saveButton", Text = ForumResource.SaveButton, CssClass = "button blue" };
-            save.Click += delegate
-            {
-                if (title.Text.Trim().Length == 0)
-                {
-                    message.Text = ErrorMessage(ForumResource.ErrorEmptyTitle);
-                    return;
-                }
-                ForumDataProvider.UpdateTopicTitle(topic.ID, title.Text.Trim());
-                Response.Redirect("Posts.aspx?t=" + topic.ID);
-            };
-            holder.Controls.Add(message);
-            AddField(holder, title, ForumResource.TitleLabel);
-            AddField(holder, save, null);
-        }
-
-        private void LoadUserTopics()
-        {
-            Guid userID;
-            Guid.TryParse(Request["uid"], out userID);
-            var navigator = Navigator("bottomPageNavigatorHolder", ForumDataProvider.GetUserTopicCount(userID));
-            Holder("topicListHolder").Controls.Add(TopicList(ForumDataProvider.GetUserTopics(userID, navigator.Offset, navigator.EntryCountOnPage)));
-        }
-
-        #endregion
-
         #region Helpers
 
-        /// <summary>The control of the page with this ID, wherever the masters put it.</summary>
-        private PlaceHolder Holder(string id)
-        {
-            return (PlaceHolder)Find(this, id);
-        }
-
-        private static Control Find(Control parent, string id)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                var found = child.ID == id ? child : Find(child, id);
-                if (found != null) return found;
-            }
-            return null;
-        }
-
-        private PageNavigator Navigator(string holderID, int count)
+        protected static PageNavigator Navigator(PlaceHolder holder, int count)
         {
             var navigator = new PageNavigator { EntryCount = count };
-            Holder(holderID).Controls.Add(navigator);
+            holder.Controls.Add(navigator);
             return navigator;
         }
 
@@ -168,7 +54,7 @@ namespace EVBERA.Web.Community.Forum
             Response.End();
         }
 
-        private static bool CanEdit(Topic topic)
+        protected static bool CanEdit(Topic topic)
         {
             return CommunitySecurity.IsAdministrator() || topic.AuthorID == SecurityContext.CurrentAccount.ID;
         }
@@ -197,7 +83,7 @@ namespace EVBERA.Web.Community.Forum
             holder.Controls.Add(block);
         }
 
-        private static string UserLink(Guid userID)
+        protected static string UserLink(Guid userID)
         {
             return string.Format("<a class=\"link\" href=\"UserTopics.aspx?uid={0}\">{1}</a>", userID,
                 HttpUtility.HtmlEncode(CoreContext.UserManager.GetUsers(userID).DisplayName));
@@ -208,7 +94,7 @@ namespace EVBERA.Web.Community.Forum
             return post == null ? "" : post.CreateDate.ToString("g") + "<br />" + UserLink(post.AuthorID);
         }
 
-        private static Control TopicList(List<Topic> topics)
+        protected static Control TopicList(List<Topic> topics)
         {
             if (topics.Count == 0) return Message(ForumResource.NoTopicsMessage);
             var html = new StringBuilder("<table class=\"forum-topics\" width=\"100%\" cellpadding=\"5\" cellspacing=\"0\"><tr>");
@@ -272,7 +158,7 @@ namespace EVBERA.Web.Community.Forum
     {
         protected PlaceHolder controlPanel;
 
-        protected override void Page_Load(object sender, EventArgs e)
+        protected void Page_Load(object sender, EventArgs e)
         {
             if (!CommunitySecurity.IsAdministrator())
             {
@@ -289,7 +175,7 @@ namespace EVBERA.Web.Community.Forum
         protected PlaceHolder _headerHolder;
         protected PlaceHolder forumListHolder;
 
-        protected override void Page_Load(object sender, EventArgs e)
+        protected void Page_Load(object sender, EventArgs e)
         {
             forumListHolder.Controls.Add(ForumList(false));
         }
@@ -305,7 +191,7 @@ namespace EVBERA.Web.Community.Forum
 
         protected PlaceHolder _newPostHolder;
 
-        protected override void Page_Load(object sender, EventArgs e)
+        protected void Page_Load(object sender, EventArgs e)
         {
             if (CommunitySecurity.IsOutsider())
             {
@@ -350,7 +236,7 @@ namespace EVBERA.Web.Community.Forum
     /// </summary>
     public class NewForum : ForumPage
     {
-        protected override void Page_Load(object sender, EventArgs e)
+        protected void Page_Load(object sender, EventArgs e)
         {
             if (!CommunitySecurity.IsAdministrator())
             {
