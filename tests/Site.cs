@@ -112,8 +112,8 @@ namespace EVBERA.Web.Studio.Tests
 
         /// <summary>
         /// Gets the page and posts its form back: its hidden fields plus these values. A key
-        /// without "$" is a control's ID and stands for the field whose name ends in "$" + ID; so
-        /// does an "__EVENTTARGET" value.
+        /// without "$" is a control's ID and stands for the field whose name ends in "$" + ID
+        /// (unless a field has that very name); so does an "__EVENTTARGET" value.
         /// </summary>
         public HttpResponseMessage PostBack(string path, IDictionary<string, string> values, string email = null)
         {
@@ -125,7 +125,7 @@ namespace EVBERA.Web.Studio.Tests
             }
             foreach (var value in values)
             {
-                var name = value.Key.Contains("$") || value.Key.StartsWith("__") ? value.Key : UniqueName(html, value.Key);
+                var name = value.Key.Contains("$") || value.Key.StartsWith("__") || html.Contains("name=\"" + value.Key + "\"") ? value.Key : UniqueName(html, value.Key);
                 form[name] = value.Key == "__EVENTTARGET" && !value.Value.Contains("$") ? UniqueName(html, value.Value) : value.Value;
             }
             return Post(path, form, email);

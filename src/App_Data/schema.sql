@@ -12,3 +12,27 @@ CREATE TABLE users (
 -- The one seeded account: the portal's administrator.
 INSERT INTO users (id, email, first_name, last_name, is_admin)
 VALUES ('00000000-0000-0000-0000-000000000001', 'admin@portal.local', 'Portal', 'Administrator', 1);
+
+-- News: feeds (news items and polls), the answers of polls and the comments on feeds.
+CREATE TABLE news_feeds (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    caption TEXT NOT NULL,
+    text TEXT NOT NULL DEFAULT '',
+    feed_type INTEGER NOT NULL,
+    creator TEXT NOT NULL,
+    created DATETIME NOT NULL
+);
+
+CREATE TABLE news_poll_answers (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    feed_id INTEGER NOT NULL REFERENCES news_feeds (id),
+    name TEXT NOT NULL
+);
+
+CREATE TABLE news_comments (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    feed_id INTEGER NOT NULL REFERENCES news_feeds (id),
+    creator TEXT NOT NULL,
+    created DATETIME NOT NULL,
+    text TEXT NOT NULL
+);
