@@ -4,7 +4,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using EVBERA.Core;
-using EVBERA.Web.Community.Modules.News.Resources;
+using EVBERA.Web.Studio.PublicResources;
 
 namespace EVBERA.Web.Studio.UserControls.Common.Comments
 {
@@ -42,7 +42,7 @@ namespace EVBERA.Web.Studio.UserControls.Common.Comments
         protected override void CreateChildControls()
         {
             _text = new TextBox { ID = "commentText", TextMode = TextBoxMode.MultiLine, CssClass = "textEdit" };
-            var button = new Button { ID = "addComment", Text = NewsResource.AddCommentButton, CssClass = "button blue" };
+            var button = new Button { ID = "addComment", Text = Resource.AddCommentButton, CssClass = "button blue" };
             button.Click += AddClick;
             Controls.Add(_text);
             Controls.Add(button);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.UI;
-using EVBERA.Web.Community.Modules.News.Resources;
+using EVBERA.Web.Studio.PublicResources;
 
 namespace EVBERA.Web.Studio.UserControls.Common.PollForm
 {
@@ -43,9 +43,9 @@ namespace EVBERA.Web.Studio.UserControls.Common.PollForm
 
         protected override void Render(HtmlTextWriter writer)
         {
-            writer.Write("<div class=\"headerPanelSmall\"><b>{0}:</b></div>", NewsResource.PollQuestion);
+            writer.Write("<div class=\"headerPanelSmall\"><b>{0}:</b></div>", Resource.PollQuestion);
             WriteTextBox(writer, "question", Question);
-            writer.Write("<div class=\"headerPanelSmall\"><b>{0}:</b></div>", NewsResource.PollAnswers);
+            writer.Write("<div class=\"headerPanelSmall\"><b>{0}:</b></div>", Resource.PollAnswers);
             var answers = Answers.Concat(new[] { "", "" }).Take(Math.Max(Answers.Count + 1, 2)).ToList();
             for (var i = 0; i < answers.Count; i++)
             {
