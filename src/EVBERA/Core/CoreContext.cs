@@ -75,10 +75,12 @@ namespace EVBERA.Core
 
     /// <summary>
     /// The account the request runs under: the user the sign-in module put on the request, else
-    /// the empty user.
+    /// the empty user. It is read once a request.
     /// </summary>
     public static class SecurityContext
     {
+        private const string AccountKey = "core.current-account";
+
         public static UserInfo CurrentAccount
         {
             get
@@ -90,7 +92,12 @@ namespace EVBERA.Core
                 {
                     return new UserInfo();
                 }
-                return CoreContext.UserManager.GetUsers(id);
+                var account = context.Items[AccountKey] as UserInfo;
+                if (account == null || account.ID != id)
+                {
+                    context.Items[AccountKey] = account = CoreContext.UserManager.GetUsers(id);
+                }
+                return account;
             }
         }
 
