@@ -29,11 +29,6 @@ namespace EVBERA.Web.Studio.Tests
             }, email);
         }
 
-        private string UserId(string email)
-        {
-            return (string)_site.Sql("SELECT id FROM users WHERE email = ?", email);
-        }
-
         [Fact]
         public void AddStoresTheBookmarkForTheAccountAndShowsIt()
         {
@@ -42,7 +37,7 @@ namespace EVBERA.Web.Studio.Tests
             Assert.Equal(HttpStatusCode.Found, response.StatusCode);
             var location = response.Headers.Location.OriginalString;
             Assert.Equal(Pages + "BookmarkInfo.aspx?url=" + WebUtility.UrlEncode("https://bm.example/add?a=1&b=2"), location, StringComparer.OrdinalIgnoreCase);
-            Assert.Equal(UserId(user), _site.Sql("SELECT user_id FROM bookmarks WHERE url = ?", "https://bm.example/add?a=1&b=2"));
+            Assert.Equal(_site.UserId(user), _site.Sql("SELECT user_id FROM bookmarks WHERE url = ?", "https://bm.example/add?a=1&b=2"));
 
             var html = _site.Html(location);
             Assert.Contains("<span class=\"header\">BM add &lt;1&gt;</span>", html);
@@ -88,7 +83,7 @@ namespace EVBERA.Web.Studio.Tests
             for (var i = 1; i <= 21; i++)
             {
                 _site.Sql("INSERT INTO bookmarks (url, name, user_id, created) VALUES (?, ?, ?, ?)",
-                    "https://bm.example/" + i, "bm-page-" + i.ToString("00"), UserId(Site.Admin), "2020-01-01 00:00:" + i.ToString("00"));
+                    "https://bm.example/" + i, "bm-page-" + i.ToString("00"), _site.UserId(Site.Admin), "2020-01-01 00:00:" + i.ToString("00"));
             }
             var first = _site.Html(Pages + "Default.aspx");
             Assert.True(first.IndexOf("bm-page-21") < first.IndexOf("bm-page-20"));
@@ -116,7 +111,7 @@ namespace EVBERA.Web.Studio.Tests
             Assert.Contains("BM of one", mine);
             Assert.DoesNotContain("BM of two", mine);
 
-            var theirs = _site.Html(Pages + "UserBookmarks.aspx?uid=" + UserId(two), one);
+            var theirs = _site.Html(Pages + "UserBookmarks.aspx?uid=" + _site.UserId(two), one);
             Assert.Contains("<span class=\"header\">Bookmarks of bm-two Tester</span>", theirs);
             Assert.Contains("BM of two", theirs);
             Assert.DoesNotContain("BM of one", theirs);

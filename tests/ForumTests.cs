@@ -49,11 +49,6 @@ namespace EVBERA.Web.Studio.Tests
             return response.Content.ReadAsStringAsync().Result;
         }
 
-        private string UserID(string email)
-        {
-            return (string)_site.Sql("SELECT id FROM users WHERE email = ?", email);
-        }
-
         [Fact]
         public void NewForumStoresForumsInNewOrChosenCategoryAndNeedsNames()
         {
@@ -86,7 +81,7 @@ namespace EVBERA.Web.Studio.Tests
             var html = _site.Html(Forum + "Default.aspx");
             Assert.Contains("<b>ForumTest List category</b>", html);
             Assert.Matches("href=\"Topics.aspx\\?f=" + forum + "\">ForumTest List</a><div class=\"describe-text\">ForumTest List about</div></td>" +
-                "<td[^>]*>1</td><td[^>]*>2</td><td[^>]*>[^<]+<br /><a class=\"link\" href=\"UserTopics.aspx\\?uid=" + UserID(user) + "\">forum.list Tester</a>", html);
+                "<td[^>]*>1</td><td[^>]*>2</td><td[^>]*>[^<]+<br /><a class=\"link\" href=\"UserTopics.aspx\\?uid=" + _site.UserId(user) + "\">forum.list Tester</a>", html);
         }
 
         [Fact]
@@ -123,7 +118,7 @@ namespace EVBERA.Web.Studio.Tests
             var topic = NewPost("f=" + NewForum("ForumTest Paging"), "Paged", "post 0", user);
             for (var i = 1; i <= 20; i++)
             {
-                _site.Sql("INSERT INTO forum_posts (topic_id, text, author, created) VALUES (?, ?, ?, datetime('now'))", topic, "post " + i, UserID(user));
+                _site.Sql("INSERT INTO forum_posts (topic_id, text, author, created) VALUES (?, ?, ?, datetime('now'))", topic, "post " + i, _site.UserId(user));
             }
             var first = _site.Html(Forum + "Posts.aspx?t=" + topic);
             Assert.Equal(20, Regex.Matches(first, "class=\"forum-post\"").Count);
@@ -156,7 +151,7 @@ namespace EVBERA.Web.Studio.Tests
             var user = _site.AddUser("forum.mine@portal.local");
             NewPost("f=" + forum, "ForumTest mine", "text", user);
             NewPost("f=" + forum, "ForumTest theirs", "text", _site.AddUser("forum.theirs@portal.local"));
-            var html = _site.Html(Forum + "UserTopics.aspx?uid=" + UserID(user));
+            var html = _site.Html(Forum + "UserTopics.aspx?uid=" + _site.UserId(user));
             Assert.Contains(">ForumTest mine</a>", html);
             Assert.DoesNotContain("ForumTest theirs", html);
         }

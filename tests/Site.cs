@@ -152,6 +152,12 @@ namespace EVBERA.Web.Studio.Tests
             }
         }
 
+        /// <summary>The id of the user with this e-mail.</summary>
+        public string UserId(string email)
+        {
+            return (string)Sql("SELECT id FROM users WHERE email = ?", email);
+        }
+
         /// <summary>Adds a user and returns the e-mail to sign in with.</summary>
         public string AddUser(string email, bool admin = false, bool outsider = false)
         {
