@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using Xunit;
 
@@ -47,6 +48,21 @@ namespace EVBERA.Web.Studio.Tests
                 Assert.Contains("<dd id=\"brandingCustomerId\"></dd>", html);
                 Assert.Contains("id=\"studio_sidePanel\"", html);
             }
+        }
+
+        [Fact]
+        public void StartPageChallengesAnonymousSignInAndShowsTheUserAndTheProducts()
+        {
+            var anonymous = _site.Get("/Default.aspx?after_auth=true");
+            Assert.Equal(HttpStatusCode.Unauthorized, anonymous.StatusCode);
+            Assert.Equal("Basic", anonymous.Headers.WwwAuthenticate.Single().Scheme);
+            Assert.Contains("<a href=\"Default.aspx?after_auth=true\">Sign in</a>", _site.Html("/"));
+
+            var html = _site.Html("/", Site.Admin);
+            Assert.Contains("Portal Administrator", html);
+            Assert.DoesNotContain("Sign in", html);
+            Assert.Contains("<a href=\"Products/Community/Modules/Forum/Default.aspx\">Forum</a>", html);
+            Assert.Contains("<a href=\"UserControls/Settings/branding.aspx\">Branding</a>", html);
         }
 
         [Fact]
