@@ -20,3 +20,26 @@ function NewsBlockButtons() {
         buttons[i].className += " disable";
     }
 }
+
+// The plain text area is the news editor: it shows once the page has loaded.
+window.addEventListener("load", function () {
+    var editor = document.getElementById("ckEditor");
+    if (editor) {
+        editor.style.visibility = "visible";
+    }
+});
+
+// Shows the preview panel with the typed caption and the text, as text the way the feed view
+// shows it.
+function GetPreviewFull() {
+    var caption = document.querySelector("input[id$='_feedName']");
+    var body = document.getElementById("feedPrevDiv_Body");
+    document.getElementById("feedPrevDiv_Caption").value = caption ? caption.value : "";
+    body.textContent = document.getElementById("ckEditor").value;
+    body.style.whiteSpace = "pre-wrap";
+    document.getElementById("feedPrevDiv").style.display = "block";
+}
+
+function HidePreview() {
+    document.getElementById("feedPrevDiv").style.display = "none";
+}
