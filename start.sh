@@ -1,14 +1,13 @@
 #!/usr/bin/env bash
-# Serves the built site folder: fastcgi-mono-server4 behind nginx, both on 127.0.0.1.
+# Serves the built site folder: fastcgi-mono-server4 behind nginx on 127.0.0.1, joined by a unix
+# socket in the run folder.
 # Usage: ./start.sh [port] [site folder]    (port default 8080, or $PORT; folder default ./site)
 # Runs until interrupted or terminated, then stops both servers.
 set -eu
 port=${1:-${PORT:-8080}}
 site=$(cd "${2:-$(dirname "$0")/site}" && pwd)
 run=$(mktemp -d)
-
-fcgi=9000
-while (exec 3<>"/dev/tcp/127.0.0.1/$fcgi") 2>/dev/null; do fcgi=$((fcgi + 1)); done
+fcgi=$run/fastcgi.socket
 
 cat > "$run/nginx.conf" <<EOF
 $( [ "$(id -u)" = 0 ] && echo "user root;" )
@@ -30,7 +29,7 @@ http {
             include /etc/nginx/fastcgi_params;
             fastcgi_param PATH_INFO "";
             fastcgi_param SCRIPT_FILENAME $site\$fastcgi_script_name;
-            fastcgi_pass 127.0.0.1:$fcgi;
+            fastcgi_pass unix:$fcgi;
         }
     }
 }
@@ -45,7 +44,7 @@ stop() {
 }
 trap stop EXIT INT TERM
 
-fastcgi-mono-server4 "/applications=/:$site/" "/socket=tcp:127.0.0.1:$fcgi" > "$run/fastcgi.log" 2>&1 &
+fastcgi-mono-server4 "/applications=/:$site/" "/socket=unix:$fcgi" > "$run/fastcgi.log" 2>&1 &
 pids+=($!)
 nginx -c "$run/nginx.conf" -g "daemon off;" &
 pids+=($!)

@@ -40,10 +40,24 @@ namespace EVBERA.Web.Studio.Tests
             Assert.Equal(_site.UserId(user), _site.Sql("SELECT user_id FROM bookmarks WHERE url = ?", "https://bm.example/add?a=1&b=2"));
 
             var html = _site.Html(location);
-            Assert.Contains("<span class=\"header\">BM add &lt;1&gt;</span>", html);
-            Assert.Contains("href=\"https://bm.example/add?a=1&amp;b=2\"", html);
+            Assert.Contains("<span class=\"header\">https://bm.example/add?a=1&amp;b=2</span>", html);
+            Assert.Contains("<a href=\"https://bm.example/add?a=1&amp;b=2\">BM add &lt;1&gt;</a>", html);
             Assert.Contains("BM about it", html);
             Assert.Contains("bm-add Tester", html);
+        }
+
+        [Fact]
+        public void InfoShowsEveryBookmarkOfTheAddressNewestFirst()
+        {
+            Add(_site.AddUser("bm-ann@portal.local"), "https://bm.example/shared", "BM Ann name", "BM Ann about");
+            Add(_site.AddUser("bm-bob@portal.local"), "https://bm.example/shared", "BM Bob name", "BM Bob about");
+            var html = _site.Html(Pages + "BookmarkInfo.aspx?url=" + WebUtility.UrlEncode("https://bm.example/shared"));
+            var at = 0;
+            foreach (var text in new[] { "BM Bob name", "BM Bob about", "bm-bob Tester", "BM Ann name", "BM Ann about", "bm-ann Tester" })
+            {
+                Assert.True(html.IndexOf(text, at) > at, text + " in order in:\n" + html);
+                at = html.IndexOf(text, at);
+            }
         }
 
         [Fact]

@@ -48,6 +48,17 @@ namespace EVBERA.Web.Studio.Tests
         }
 
         [Fact]
+        public void TemplatePageBuildsTheReportOfItsKind()
+        {
+            _site.Sql("INSERT INTO projects_report_templates (name, report_type) VALUES ('Proj form template', 0)");
+            var id = _site.Sql("SELECT max(id) FROM projects_report_templates");
+            var generate = _site.PostBack(Reports + "?tmplId=" + id + "&reportType=0",
+                new Dictionary<string, string> { { "from", "2024-03-01" }, { "to", "2024-03-31" }, { "generate", "Generate" } }, Site.Admin);
+            Assert.Equal(HttpStatusCode.Found, generate.StatusCode);
+            Assert.Equal(Handler + "?from=2024-03-01&to=2024-03-31", generate.Headers.Location.OriginalString);
+        }
+
+        [Fact]
         public void HandlerCountsEntriesPerPersonAndProjectWithinTheDates()
         {
             var suffix = Guid.NewGuid().ToString("N").Substring(0, 8);

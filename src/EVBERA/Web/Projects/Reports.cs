@@ -13,8 +13,9 @@ using EVBERA.Web.Projects.Resources;
 namespace EVBERA.Web.Projects
 {
     /// <summary>
-    /// Code-behind of ~/Products/Projects/Reports.aspx: with "tmplId" the template, with
-    /// "reportType" the form that builds that report, else the reports generated so far.
+    /// Code-behind of ~/Products/Projects/Reports.aspx: with "tmplId" the template and the form of
+    /// its report kind, with "reportType" the form that builds that report, else the reports
+    /// generated so far.
     /// </summary>
     public class Reports : BasePage
     {
@@ -47,12 +48,17 @@ namespace EVBERA.Web.Projects
             {
                 _content.Controls.Add(new HtmlGenericControl("h2") { InnerText = template.Name });
                 _content.Controls.Add(new HtmlGenericControl("p") { InnerText = KindTitle(template.ReportType) });
+                report = ListReports.Find(r => r.ReportType == template.ReportType);
             }
             else if (report != null)
             {
+                _content.Controls.Add(new HtmlGenericControl("h2") { InnerText = report.ReportInfo.Title });
+            }
+            if (report != null)
+            {
                 AddForm(report);
             }
-            else if (string.IsNullOrEmpty(reportType))
+            else if (template == null && string.IsNullOrEmpty(reportType))
             {
                 var grid = new GridView { AutoGenerateColumns = false, CssClass = "generated-reports" };
                 grid.Columns.Add(new BoundField { DataField = "Kind", HeaderText = ReportResource.ReportKind });
@@ -79,7 +85,6 @@ namespace EVBERA.Web.Projects
             generate.Click += (sender, e) => Response.Redirect(ResolveUrl(report.HandlerUrl) +
                 "?from=" + HttpUtility.UrlEncode(from.Text) + "&to=" + HttpUtility.UrlEncode(to.Text));
 
-            _content.Controls.Add(new HtmlGenericControl("h2") { InnerText = report.ReportInfo.Title });
             foreach (var box in new[] { from, to })
             {
                 box.Attributes["placeholder"] = ReportHandler.DateFormat;

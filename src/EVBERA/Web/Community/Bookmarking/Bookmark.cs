@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Linq;
 using EVBERA.Common.Data;
 
 namespace EVBERA.Web.Community.Bookmarking
@@ -51,10 +50,10 @@ namespace EVBERA.Web.Community.Bookmarking
             return DbManager.ExecuteList(Columns + "WHERE user_id = ?" + Newest, ToBookmark, userId);
         }
 
-        /// <summary>The newest bookmark of this address, or null.</summary>
-        public static Bookmark GetByUrl(string url)
+        /// <summary>Every bookmark of this address, newest first.</summary>
+        public static List<Bookmark> GetByUrl(string url)
         {
-            return DbManager.ExecuteList(Columns + "WHERE url = ?" + Newest + " LIMIT 1", ToBookmark, url ?? "").FirstOrDefault();
+            return DbManager.ExecuteList(Columns + "WHERE url = ?" + Newest, ToBookmark, url ?? "");
         }
 
         public void Save()
