@@ -1,3 +1,7 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Web.UI;
 using Xunit;
 
 namespace EVBERA.Web.Studio.Tests
@@ -48,6 +52,29 @@ namespace EVBERA.Web.Studio.Tests
             var html = _site.Html(path);
             Assert.Contains(own, html);
             Assert.DoesNotContain(Studio, html);
+        }
+
+        [Theory]
+        [InlineData("/Products/Projects/Default.aspx")]
+        [InlineData("/Products/Projects/Tasks.aspx")]
+        [InlineData("/Products/Projects/Messages.aspx")]
+        [InlineData("/Products/Projects/Projects.aspx")]
+        [InlineData("/Products/Projects/TimeTracking.aspx")]
+        [InlineData("/Products/Projects/ProjectTemplates.aspx")]
+        [InlineData("/Products/Projects/Reports.aspx")]
+        [InlineData("/Products/Files/App.aspx")]
+        [InlineData("/Products/Files/FileChoice.aspx?fileExt=docx")]
+        [InlineData("/Products/Files/SaveAs.aspx?title=a&url=b")]
+        [InlineData("/Products/Files/Share.aspx")]
+        [InlineData("/Products/Files/OpenPrivate.aspx")]
+        [InlineData("/Products/Files/Warmup.aspx")]
+        [InlineData("/addons/mail/OAuth.aspx")]
+        public void PostBackWithAViewStateThePortalDidNotSignIsRefused(string path)
+        {
+            var unsigned = new StringWriter();
+            new LosFormatter().Serialize(unsigned, new Pair(null, null));
+            var response = _site.Post(path, new Dictionary<string, string> { { "__VIEWSTATE", unsigned.ToString() } }, Site.Admin);
+            Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
         }
     }
 }

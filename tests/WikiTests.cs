@@ -82,6 +82,7 @@ namespace EVBERA.Web.Studio.Tests
                 var form = new Dictionary<string, string>
                 {
                     { "__VIEWSTATE", WebUtility.HtmlDecode(Regex.Match(page, "id=\"__VIEWSTATE\" value=\"([^\"]*)\"").Groups[1].Value) },
+                    { "__EVENTVALIDATION", WebUtility.HtmlDecode(Regex.Match(page, "id=\"__EVENTVALIDATION\" value=\"([^\"]*)\"").Groups[1].Value) },
                     { "__EVENTTARGET", Regex.Match(page, "__doPostBack\\(&#39;([^&]*cmdCancel)").Groups[1].Value }
                 };
                 Assert.Equal(from, _site.Post(Wiki + "Diff.aspx?page=WikiDiffHome&ov=1&nv=3", form).Headers.Location.OriginalString);

@@ -70,13 +70,13 @@ namespace ASP
 #line hidden
 
 #line 2 "..\..\Products\Projects\Default.aspx"
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
 
 #line default
 #line hidden
 
 #line 2 "..\..\Products\Projects\Default.aspx"
-            __ctrl.EnableEventValidation = false;
+            __ctrl.EnableEventValidation = true;
 
 #line default
 #line hidden

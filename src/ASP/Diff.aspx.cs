@@ -140,7 +140,7 @@ namespace ASP
             page.EnableViewStateMac = true;
             // Event validation is off for this page, so postback events are not checked against
             // the values rendered.
-            page.EnableEventValidation = false;
+            page.EnableEventValidation = true;
             InitializeCulture();
             // Region names must match the ContentPlaceHolder IDs in Wiki.Master, or the content is
             // not placed.

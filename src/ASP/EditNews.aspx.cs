@@ -205,7 +205,7 @@ namespace ASP
             this.EnableViewStateMac = true;
             // Event validation is off for this page, so posted values are not checked against the
             // values that were rendered.
-            this.EnableEventValidation = false;
+            this.EnableEventValidation = true;
             // The culture is set before the content templates are registered, so NewsResource
             // strings come out in the request's culture.
             this.InitializeCulture();
@@ -390,7 +390,7 @@ namespace ASP
             this.EnableViewStateMac = true;
             // Event validation is off for this page, so posted values are not matched against the
             // rendered ones.
-            this.EnableEventValidation = false;
+            this.EnableEventValidation = true;
             // The culture is set before the templates are registered, so NewsResource text follows
             // the request's culture.
             this.InitializeCulture();

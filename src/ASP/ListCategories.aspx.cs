@@ -261,7 +261,7 @@ namespace ASP
         {
             page.MasterPageFile = "~/Products/Community/Modules/Wiki/Wiki.Master";
             page.EnableViewStateMac = true;
-            page.EnableEventValidation = false;
+            page.EnableEventValidation = true;
             InitializeCulture();
             AddContentTemplate("WikiContents", new CompiledTemplateBuilder(BuildContents));
             IParserAccessor parser = page;

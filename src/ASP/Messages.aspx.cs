@@ -62,13 +62,13 @@ namespace ASP
 #line hidden
 
 #line 4 "..\..\Products\Projects\Messages.aspx"
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
 
 #line default
 #line hidden
 
 #line 4 "..\..\Products\Projects\Messages.aspx"
-            __ctrl.EnableEventValidation = false;
+            __ctrl.EnableEventValidation = true;
 
 #line default
 #line hidden

@@ -116,7 +116,7 @@ namespace ASP
             // rebuilt on every request.
             __ctrl.EnableViewState = false;
             __ctrl.Title = "Untitled Page";
-            __ctrl.EnableEventValidation = false;
+            __ctrl.EnableEventValidation = true;
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
             // Culture is set before the content templates are built, so resource strings read
             // while rendering come out in the request culture.
@@ -281,7 +281,7 @@ namespace ASP
             __ctrl.MasterPageFile = "~/Products/Community/Modules/Forum/Forum.Master";
             __ctrl.EnableViewState = false;
             __ctrl.Title = "Untitled Page";
-            __ctrl.EnableEventValidation = false;
+            __ctrl.EnableEventValidation = true;
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
             base.InitializeCulture();
             object __wrappedTemplate0 = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control2));
@@ -412,7 +412,7 @@ namespace ASP
             // Unlike the list and management pages, view state stays on here and no title is set,
             // so the base class and master decide the title.
             __ctrl.MasterPageFile = "~/Products/Community/Modules/Forum/Forum.Master";
-            __ctrl.EnableEventValidation = false;
+            __ctrl.EnableEventValidation = true;
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
             base.InitializeCulture();
             object __wrappedTemplate0 = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control2));
@@ -589,7 +589,7 @@ namespace ASP
             __ctrl.MasterPageFile = "~/Products/Community/Modules/Forum/Forum.Master";
             // Event validation is off, in line with the form above, which posts nothing back
             // through server controls.
-            __ctrl.EnableEventValidation = false;
+            __ctrl.EnableEventValidation = true;
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
             base.InitializeCulture();
             // The title goes to ForumTitleContent and the form goes to ForumPageContent; both

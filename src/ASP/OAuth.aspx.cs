@@ -71,8 +71,8 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCode]
         private void __BuildControlTree(global::ASP.addons_mail_oauth_aspx __ctrl)
         {
-            __ctrl.EnableViewStateMac = false;
-            __ctrl.EnableEventValidation = false;
+            __ctrl.EnableViewStateMac = true;
+            __ctrl.EnableEventValidation = true;
             this.InitializeCulture();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\n\n<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.o" +

@@ -102,13 +102,13 @@ namespace ASP
 #line hidden
 
 #line 1 "..\..\Products\Projects\ProjectTemplates.aspx"
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
 
 #line default
 #line hidden
 
 #line 1 "..\..\Products\Projects\ProjectTemplates.aspx"
-            __ctrl.EnableEventValidation = false;
+            __ctrl.EnableEventValidation = true;
 
 #line default
 #line hidden

@@ -63,13 +63,13 @@ namespace ASP
 #line hidden
 
 #line 2 "..\..\Products\Projects\Projects.aspx"
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
 
 #line default
 #line hidden
 
 #line 2 "..\..\Products\Projects\Projects.aspx"
-            __ctrl.EnableEventValidation = false;
+            __ctrl.EnableEventValidation = true;
 
 #line default
 #line hidden

@@ -192,13 +192,13 @@ namespace ASP
 #line hidden
 
 #line 1 "..\..\Products\Projects\Reports.aspx"
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
 
 #line default
 #line hidden
 
 #line 1 "..\..\Products\Projects\Reports.aspx"
-            __ctrl.EnableEventValidation = false;
+            __ctrl.EnableEventValidation = true;
 
 #line default
 #line hidden

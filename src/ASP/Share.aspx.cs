@@ -113,10 +113,10 @@ namespace ASP
             // Controls must rebuild their state on every request.
             @__ctrl.EnableViewState = false;
             
-            @__ctrl.EnableViewStateMac = false;
+            @__ctrl.EnableViewStateMac = true;
             
             // Posted values are not checked against the values that were rendered.
-            @__ctrl.EnableEventValidation = false;
+            @__ctrl.EnableEventValidation = true;
             
             this.InitializeCulture();
             

@@ -62,13 +62,13 @@ namespace ASP
 #line hidden
 
 #line 2 "..\..\Products\Projects\Tasks.aspx"
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
 
 #line default
 #line hidden
 
 #line 2 "..\..\Products\Projects\Tasks.aspx"
-            __ctrl.EnableEventValidation = false;
+            __ctrl.EnableEventValidation = true;
 
 #line default
 #line hidden

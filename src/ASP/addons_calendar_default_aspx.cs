@@ -123,7 +123,7 @@ namespace ASP {
             @__ctrl.MasterPageFile = "~/Masters/BaseTemplate.master";
             // Event validation is off, so postback values are not checked against what was
             // rendered, and controls changed on the client still post back.
-            @__ctrl.EnableEventValidation = false;
+            @__ctrl.EnableEventValidation = true;
             // Culture is set before the content templates are registered, so resources read during
             // the build use the request's culture.
             this.InitializeCulture();

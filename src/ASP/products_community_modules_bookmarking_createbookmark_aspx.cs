@@ -112,7 +112,7 @@ namespace ASP {
             @__ctrl.EnableViewStateMac = true;
             // Event validation is off, so postback values that the page never rendered are not
             // rejected here.
-            @__ctrl.EnableEventValidation = false;
+            @__ctrl.EnableEventValidation = true;
             this.InitializeCulture();
             this.AddContentTemplate("CommunityTitleContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control2)));
             this.AddContentTemplate("CommunityPageContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control3)));

@@ -111,7 +111,7 @@ namespace ASP {
             @__ctrl.EnableViewStateMac = true;
             // Event validation is off, so paging postbacks are not checked against rendered
             // values.
-            @__ctrl.EnableEventValidation = false;
+            @__ctrl.EnableEventValidation = true;
             this.InitializeCulture();
             this.AddContentTemplate("CommunityPageContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control2)));
             this.AddContentTemplate("CommunityPagingContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control3)));

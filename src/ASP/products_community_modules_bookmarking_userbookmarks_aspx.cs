@@ -107,7 +107,7 @@ namespace ASP {
             @__ctrl.MasterPageFile = "~/Products/Community/Master/Community.Master";
             @__ctrl.EnableViewStateMac = true;
             // With event validation disabled, unexpected postback values reach the handlers.
-            @__ctrl.EnableEventValidation = false;
+            @__ctrl.EnableEventValidation = true;
             this.InitializeCulture();
             this.AddContentTemplate("CommunityTitleContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control2)));
             this.AddContentTemplate("CommunityPageContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control3)));

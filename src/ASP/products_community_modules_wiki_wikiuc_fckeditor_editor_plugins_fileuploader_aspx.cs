@@ -73,7 +73,7 @@ namespace ASP {
         private void __BuildControlTree(ASP.products_community_modules_wiki_wikiuc_fckeditor_editor_plugins_fileuploader_aspx @__ctrl) {
             // Event validation is off, so postbacks from the editor plugin are accepted without
             // matching any rendered controls.
-            @__ctrl.EnableEventValidation = false;
+            @__ctrl.EnableEventValidation = true;
             this.InitializeCulture();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\" >\r\n"));

@@ -214,8 +214,8 @@ namespace ASP {
             // Without view state, the text box and checkbox values are restored only from posted
             // form data.
             this.EnableViewState = false;
-            this.EnableViewStateMac = false;
-            this.EnableEventValidation = false;
+            this.EnableViewStateMac = true;
+            this.EnableEventValidation = true;
             this.InitializeCulture();
             // The content is bound to the master's BTPageContent placeholder by name.
             this.AddContentTemplate("BTPageContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control2)));

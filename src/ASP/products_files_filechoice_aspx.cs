@@ -112,8 +112,8 @@ namespace ASP {
             this.MasterPageFile = "~/Products/Files/Masters/BasicTemplate.Master";
             // View state and event validation are off for this page.
             this.EnableViewState = false;
-            this.EnableViewStateMac = false;
-            this.EnableEventValidation = false;
+            this.EnableViewStateMac = true;
+            this.EnableEventValidation = true;
             this.InitializeCulture();
             // BTPageContent must exist in the master for this template to be used.
             this.AddContentTemplate("BTPageContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control2)));

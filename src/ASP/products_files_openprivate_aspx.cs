@@ -87,8 +87,8 @@ namespace ASP {
             // View state is off, so anything placed into OpenPrivateHolder has to be rebuilt on
             // every request.
             this.EnableViewState = false;
-            this.EnableViewStateMac = false;
-            this.EnableEventValidation = false;
+            this.EnableViewStateMac = true;
+            this.EnableEventValidation = true;
             this.InitializeCulture();
             // BTPageContent has to exist as a ContentPlaceHolder in the master for this content to
             // be placed.

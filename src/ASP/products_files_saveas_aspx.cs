@@ -118,8 +118,8 @@ namespace ASP {
             // View state and event validation are switched off, so postbacks to this page carry no
             // control state.
             this.EnableViewState = false;
-            this.EnableViewStateMac = false;
-            this.EnableEventValidation = false;
+            this.EnableViewStateMac = true;
+            this.EnableEventValidation = true;
             this.InitializeCulture();
             // The name must match a ContentPlaceHolder ID in BasicTemplate.Master, or the content
             // is rejected when the master is applied.

@@ -75,8 +75,8 @@ namespace ASP {
         private void @__BuildControlTree(global::ASP.products_files_warmup_aspx @__ctrl) {
             // Unlike the other pages, view state itself is left at its default here; only its MAC
             // and event validation are turned off.
-            this.EnableViewStateMac = false;
-            this.EnableEventValidation = false;
+            this.EnableViewStateMac = true;
+            this.EnableEventValidation = true;
             this.InitializeCulture();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             // The doctype and opening html tag are plain literals. Head, form and closing tags

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Warmup.aspx.cs" Inherits="EVBERA.Web.Projects.Warmup" EnableEventValidation="false" ValidateRequestMode="Disabled" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Warmup.aspx.cs" Inherits="EVBERA.Web.Projects.Warmup" EnableEventValidation="true" ValidateRequestMode="Disabled" %>
 
 <!DOCTYPE html>
 

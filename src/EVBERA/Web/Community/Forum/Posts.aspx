@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Products/Community/Modules/Forum/Forum.Master" EnableViewState="false" EnableViewStateMac="false" EnableEventValidation="false" ValidateRequestMode="Disabled" CodeBehind="Posts.aspx.cs" Inherits="EVBERA.Web.Community.Forum.Posts" %>
+<%@ Page Language="C#" MasterPageFile="~/Products/Community/Modules/Forum/Forum.Master" EnableViewState="false" EnableViewStateMac="true" EnableEventValidation="true" ValidateRequestMode="Disabled" CodeBehind="Posts.aspx.cs" Inherits="EVBERA.Web.Community.Forum.Posts" %>
 <%@ Import Namespace="EVBERA.Web.Community.Product" %>
 
 <asp:Content ContentPlaceHolderID="ForumTitleContent" runat="server">

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Products/Community/Modules/Forum/Forum.Master" EnableViewState="false" Title="Untitled Page" EnableViewStateMac="false" EnableEventValidation="false" ValidateRequestMode="Disabled" CodeBehind="Topics.aspx.cs" Inherits="EVBERA.Web.Community.Forum.Topics" %>
+<%@ Page Language="C#" MasterPageFile="~/Products/Community/Modules/Forum/Forum.Master" EnableViewState="false" Title="Untitled Page" EnableViewStateMac="true" EnableEventValidation="true" ValidateRequestMode="Disabled" CodeBehind="Topics.aspx.cs" Inherits="EVBERA.Web.Community.Forum.Topics" %>
 <%@ Import Namespace="EVBERA.Web.Community.Product" %>
 
 <asp:Content ContentPlaceHolderID="ForumTitleContent" runat="server">

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Products/Community/Modules/Forum/Forum.Master" EnableViewState="false" Title="Untitled Page" EnableViewStateMac="false" EnableEventValidation="false" ValidateRequestMode="Disabled" CodeBehind="UserTopics.aspx.cs" Inherits="EVBERA.Web.Community.Forum.UserTopics" %>
+<%@ Page Language="C#" MasterPageFile="~/Products/Community/Modules/Forum/Forum.Master" EnableViewState="false" Title="Untitled Page" EnableViewStateMac="true" EnableEventValidation="true" ValidateRequestMode="Disabled" CodeBehind="UserTopics.aspx.cs" Inherits="EVBERA.Web.Community.Forum.UserTopics" %>
 
 <asp:Content ContentPlaceHolderID="ForumPageContent" runat="server">
     <div class="clearFix">
