@@ -138,8 +138,7 @@ namespace ASP
         {
             page.MasterPageFile = "~/Products/Community/Modules/Wiki/Wiki.Master";
             page.EnableViewStateMac = true;
-            // Event validation is off for this page, so postback events are not checked against
-            // the values rendered.
+            // Event validation is on, so postback events are checked against the values rendered.
             page.EnableEventValidation = true;
             InitializeCulture();
             // Region names must match the ContentPlaceHolder IDs in Wiki.Master, or the content is

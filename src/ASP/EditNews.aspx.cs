@@ -203,8 +203,8 @@ namespace ASP
         private void @__BuildControlTree(ASP.products_community_modules_news_editnews_aspx @__ctrl) {
             this.MasterPageFile = "~/Products/Community/Modules/News/News.Master";
             this.EnableViewStateMac = true;
-            // Event validation is off for this page, so posted values are not checked against the
-            // values that were rendered.
+            // Event validation is on, so posted values are checked against the values that were
+            // rendered.
             this.EnableEventValidation = true;
             // The culture is set before the content templates are registered, so NewsResource
             // strings come out in the request's culture.
@@ -388,8 +388,7 @@ namespace ASP
             // The page header shows PageTitle, so this Title value does not appear there.
             this.Title = "Untitled Page";
             this.EnableViewStateMac = true;
-            // Event validation is off for this page, so posted values are not matched against the
-            // rendered ones.
+            // Event validation is on, so posted values are matched against the rendered ones.
             this.EnableEventValidation = true;
             // The culture is set before the templates are registered, so NewsResource text follows
             // the request's culture.

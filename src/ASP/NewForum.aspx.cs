@@ -587,8 +587,7 @@ namespace ASP
         private void __BuildControlTree(products_community_modules_forum_newforum_aspx __ctrl)
         {
             __ctrl.MasterPageFile = "~/Products/Community/Modules/Forum/Forum.Master";
-            // Event validation is off, in line with the form above, which posts nothing back
-            // through server controls.
+            // Event validation is on; the form above posts nothing back through server controls.
             __ctrl.EnableEventValidation = true;
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
             base.InitializeCulture();

@@ -109,13 +109,13 @@ namespace ASP
             // placeholders in this master, or page load fails.
             @__ctrl.MasterPageFile = "~/Products/Files/Masters/BasicTemplate.Master";
             
-            // With view state and its MAC off, postbacks bring back no saved control state.
+            // With view state off, postbacks bring back no saved control state.
             // Controls must rebuild their state on every request.
             @__ctrl.EnableViewState = false;
             
             @__ctrl.EnableViewStateMac = true;
             
-            // Posted values are not checked against the values that were rendered.
+            // Posted values are checked against the values that were rendered.
             @__ctrl.EnableEventValidation = true;
             
             this.InitializeCulture();

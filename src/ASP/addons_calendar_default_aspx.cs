@@ -121,8 +121,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControlTree(ASP.addons_calendar_default_aspx @__ctrl) {
             @__ctrl.MasterPageFile = "~/Masters/BaseTemplate.master";
-            // Event validation is off, so postback values are not checked against what was
-            // rendered, and controls changed on the client still post back.
+            // Event validation is on, so postback values are checked against what was rendered.
             @__ctrl.EnableEventValidation = true;
             // Culture is set before the content templates are registered, so resources read during
             // the build use the request's culture.

@@ -110,7 +110,7 @@ namespace ASP {
         private void __BuildControlTree(products_community_modules_bookmarking_bookmarkinfo_aspx @__ctrl) {
             @__ctrl.MasterPageFile = "~/Products/Community/Master/Community.Master";
             @__ctrl.EnableViewStateMac = true;
-            // Event validation is disabled, so postbacks carry unchecked values.
+            // Event validation is enabled, so postback values are checked.
             @__ctrl.EnableEventValidation = true;
             this.InitializeCulture();
             this.AddContentTemplate("CommunityTitleContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control2)));

@@ -110,7 +110,7 @@ namespace ASP {
         private void __BuildControlTree(products_community_modules_bookmarking_createbookmark_aspx @__ctrl) {
             @__ctrl.MasterPageFile = "~/Products/Community/Master/Community.Master";
             @__ctrl.EnableViewStateMac = true;
-            // Event validation is off, so postback values that the page never rendered are not
+            // Event validation is on, so postback values that the page never rendered are
             // rejected here.
             @__ctrl.EnableEventValidation = true;
             this.InitializeCulture();

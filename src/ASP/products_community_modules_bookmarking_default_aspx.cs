@@ -109,8 +109,7 @@ namespace ASP {
         private void __BuildControlTree(products_community_modules_bookmarking_default_aspx @__ctrl) {
             @__ctrl.MasterPageFile = "~/Products/Community/Master/Community.Master";
             @__ctrl.EnableViewStateMac = true;
-            // Event validation is off, so paging postbacks are not checked against rendered
-            // values.
+            // Event validation is on, so paging postbacks are checked against rendered values.
             @__ctrl.EnableEventValidation = true;
             this.InitializeCulture();
             this.AddContentTemplate("CommunityPageContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control2)));

@@ -105,7 +105,7 @@ namespace ASP {
         private void __BuildControlTree(products_community_modules_bookmarking_favouritebookmarks_aspx @__ctrl) {
             @__ctrl.MasterPageFile = "~/Products/Community/Master/Community.Master";
             @__ctrl.EnableViewStateMac = true;
-            // Event validation is disabled for postbacks on this page.
+            // Event validation is enabled for postbacks on this page.
             @__ctrl.EnableEventValidation = true;
             this.InitializeCulture();
             this.AddContentTemplate("CommunityTitleContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control2)));

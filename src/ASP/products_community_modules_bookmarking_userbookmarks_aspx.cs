@@ -106,7 +106,7 @@ namespace ASP {
         private void __BuildControlTree(products_community_modules_bookmarking_userbookmarks_aspx @__ctrl) {
             @__ctrl.MasterPageFile = "~/Products/Community/Master/Community.Master";
             @__ctrl.EnableViewStateMac = true;
-            // With event validation disabled, unexpected postback values reach the handlers.
+            // With event validation enabled, unexpected postback values are rejected.
             @__ctrl.EnableEventValidation = true;
             this.InitializeCulture();
             this.AddContentTemplate("CommunityTitleContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control2)));

@@ -71,8 +71,7 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControlTree(ASP.products_community_modules_wiki_wikiuc_fckeditor_editor_plugins_fileuploader_aspx @__ctrl) {
-            // Event validation is off, so postbacks from the editor plugin are accepted without
-            // matching any rendered controls.
+            // Event validation is on, so postbacks are checked against the rendered controls.
             @__ctrl.EnableEventValidation = true;
             this.InitializeCulture();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));

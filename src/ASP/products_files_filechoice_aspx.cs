@@ -110,7 +110,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(global::ASP.products_files_filechoice_aspx @__ctrl) {
             this.MasterPageFile = "~/Products/Files/Masters/BasicTemplate.Master";
-            // View state and event validation are off for this page.
+            // View state is off for this page.
             this.EnableViewState = false;
             this.EnableViewStateMac = true;
             this.EnableEventValidation = true;

@@ -115,8 +115,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(global::ASP.products_files_saveas_aspx @__ctrl) {
             this.MasterPageFile = "~/Products/Files/Masters/BasicTemplate.Master";
-            // View state and event validation are switched off, so postbacks to this page carry no
-            // control state.
+            // View state is switched off, so postbacks to this page carry no control state.
             this.EnableViewState = false;
             this.EnableViewStateMac = true;
             this.EnableEventValidation = true;

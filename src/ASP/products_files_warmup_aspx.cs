@@ -73,8 +73,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(global::ASP.products_files_warmup_aspx @__ctrl) {
-            // Unlike the other pages, view state itself is left at its default here; only its MAC
-            // and event validation are turned off.
+            // Unlike the other pages, view state itself is left at its default here.
             this.EnableViewStateMac = true;
             this.EnableEventValidation = true;
             this.InitializeCulture();
