@@ -41,12 +41,7 @@ namespace EVBERA.Web.Studio.Tests
             var response = _site.PostBack(Forum + "NewPost.aspx?" + query, values, user);
             return response.StatusCode == HttpStatusCode.Found
                 ? Regex.Match(response.Headers.Location.OriginalString, "Posts\\.aspx\\?t=(\\d+)$").Groups[1].Value
-                : Body(response);
-        }
-
-        private static string Body(HttpResponseMessage response)
-        {
-            return response.Content.ReadAsStringAsync().Result;
+                : Site.Body(response);
         }
 
         [Fact]
@@ -61,10 +56,10 @@ namespace EVBERA.Web.Studio.Tests
 
             var noName = CreateForum("ForumTest Cat 2", "", " ");
             Assert.Equal(HttpStatusCode.BadRequest, noName.StatusCode);
-            Assert.Equal("Enter the forum name.", Body(noName));
+            Assert.Equal("Enter the forum name.", Site.Body(noName));
             var noCategory = CreateForum("", "0", "ForumTest Three");
             Assert.Equal(HttpStatusCode.BadRequest, noCategory.StatusCode);
-            Assert.Equal("Choose a category or enter the name of a new one.", Body(noCategory));
+            Assert.Equal("Choose a category or enter the name of a new one.", Site.Body(noCategory));
             Assert.Null(_site.Sql("SELECT id FROM forum_categories WHERE name = 'ForumTest Cat 2'"));
             Assert.Null(_site.Sql("SELECT id FROM forum_forums WHERE name = 'ForumTest Three'"));
         }
@@ -134,7 +129,7 @@ namespace EVBERA.Web.Studio.Tests
             var user = _site.AddUser("forum.edit@portal.local");
             var topic = NewPost("f=" + NewForum("ForumTest Edit"), "Old title", "text", user);
             var path = Forum + "EditTopic.aspx?t=" + topic;
-            Assert.Contains("Enter a title.", Body(_site.PostBack(path, new Dictionary<string, string> { { "title", " " }, { "saveButton", "Save" } }, user)));
+            Assert.Contains("Enter a title.", Site.Body(_site.PostBack(path, new Dictionary<string, string> { { "title", " " }, { "saveButton", "Save" } }, user)));
             Assert.Equal("Old title", _site.Sql("SELECT title FROM forum_topics WHERE id = ?", topic));
             foreach (var editor in new[] { user, Site.Admin })
             {

@@ -35,11 +35,6 @@ namespace EVBERA.Web.Studio.Tests
             return Regex.Match(response.Headers.Location.OriginalString, "^" + News + "Default\\.aspx\\?docid=(\\d+)$").Groups[1].Value;
         }
 
-        private static string Text(HttpResponseMessage response)
-        {
-            return response.Content.ReadAsStringAsync().Result;
-        }
-
         private long Count(string sql, params object[] args)
         {
             return (long)_site.Sql(sql, args);
@@ -51,7 +46,7 @@ namespace EVBERA.Web.Studio.Tests
             var member = _site.AddUser("news.add@portal.local");
             var empty = _site.PostBack(News + "EditNews.aspx", Form("feedName", " ", "feedType", "2", "news_text", "news.add.body"), member);
             Assert.Equal(HttpStatusCode.OK, empty.StatusCode);
-            Assert.Contains("requiredFieldError", Text(empty));
+            Assert.Contains("requiredFieldError", Site.Body(empty));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM news_feeds WHERE text = 'news.add.body'"));
 
             var id = Saved(_site.PostBack(News + "EditNews.aspx", Form("feedName", "news.add <caption>", "feedType", "2", "news_text", "news.add.body"), member));
@@ -87,7 +82,7 @@ namespace EVBERA.Web.Studio.Tests
             var polls = Count("SELECT COUNT(*) FROM news_feeds");
             foreach (var form in new[] { Form("question", "news.poll?", "answer0", "one", "answer1", " "), Form("question", "", "answer0", "one", "answer1", "two") })
             {
-                var html = Text(_site.PostBack(News + "EditPoll.aspx", form, member));
+                var html = Site.Body(_site.PostBack(News + "EditPoll.aspx", form, member));
                 Assert.Contains("Enter the question and at least two answers.", html);
             }
             Assert.Equal(polls, Count("SELECT COUNT(*) FROM news_feeds"));

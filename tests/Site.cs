@@ -100,9 +100,14 @@ namespace EVBERA.Web.Studio.Tests
         public string Html(string path, string email = null)
         {
             var response = Get(path, email);
-            var html = response.Content.ReadAsStringAsync().Result;
+            var html = Body(response);
             Assert.True(response.StatusCode == HttpStatusCode.OK, path + " answered " + response.StatusCode + ":\n" + html);
             return html;
+        }
+
+        public static string Body(HttpResponseMessage response)
+        {
+            return response.Content.ReadAsStringAsync().Result;
         }
 
         public HttpResponseMessage Post(string path, IDictionary<string, string> form, string email = null)
