@@ -58,7 +58,7 @@ namespace EVBERA.Web.Community.Bookmarking
 
         public void Save()
         {
-            DbManager.Insert("INSERT INTO bookmarks (url, name, description, user_id, created) VALUES (?, ?, ?, ?, ?)",
+            DbManager.ExecuteNonQuery("INSERT INTO bookmarks (url, name, description, user_id, created) VALUES (?, ?, ?, ?, ?)",
                 Url, Name, Description, UserID, Date);
         }
     }

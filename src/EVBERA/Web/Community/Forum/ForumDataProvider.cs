@@ -173,7 +173,7 @@ namespace EVBERA.Web.Community.Forum
 
         public static void CreatePost(int topicID, string text, Guid authorID)
         {
-            DbManager.Insert("INSERT INTO forum_posts (topic_id, text, author, created) VALUES (?, ?, ?, ?)", topicID, text, authorID, DateTime.Now);
+            DbManager.ExecuteNonQuery("INSERT INTO forum_posts (topic_id, text, author, created) VALUES (?, ?, ?, ?)", topicID, text, authorID, DateTime.Now);
         }
 
         public static void UpdateTopicTitle(int topicID, string title)
