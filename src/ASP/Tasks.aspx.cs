@@ -81,7 +81,7 @@ namespace ASP
             base.FrameworkInitialize();
             this.__BuildControlTree(this);
             this.AddWrappedFileDependencies(global::ASP.products_projects_tasks_aspx.__fileDependencies);
-            ((global::EVBERA.Web.Core.BasePage)this).ValidateRequestMode = global::System.Web.UI.ValidateRequestMode.Disabled;
+            this.ValidateRequestMode = global::System.Web.UI.ValidateRequestMode.Disabled;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]

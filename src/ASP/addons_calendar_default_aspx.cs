@@ -144,7 +144,7 @@ namespace ASP {
             // Request validation is turned off after the tree is built. Posted markup reaches this
             // page without the built-in check, so any input shown on the page needs encoding.
             this.AddWrappedFileDependencies(ASP.addons_calendar_default_aspx.@__fileDependencies);
-            ((EVBERA.Web.Core.BasePage)(this)).ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]

@@ -91,7 +91,7 @@ namespace ASP {
             base.FrameworkInitialize();
             this.__BuildControlTree(this);
             this.AddWrappedFileDependencies(ASP.products_community_modules_wiki_wikiuc_fckeditor_editor_plugins_fileuploader_aspx.@__fileDependencies);
-            ((EVBERA.Web.Core.BasePage)(this)).ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
