@@ -572,7 +572,6 @@ namespace ASP
             __w.Write("\r\n            </a>\r\n            <span class=\"splitter-buttons\"></span>\r\n       " +
                     "     <a class=\"button gray big\" onclick=\"ForumManager.BlockButtons(); ForumManager." +
                     "CancelForum(\'");
-            __w.Write("");
             __w.Write("\')\">\r\n                ");
             __w.Write(ForumResource.CancelButton);
             // The success message starts hidden; the client script shows it and hides

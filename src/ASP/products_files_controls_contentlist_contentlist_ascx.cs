@@ -61,7 +61,7 @@ namespace ASP {
             // The format string gets an opening anchor as {0} and "</a>" as {1}, so the localized
             // text decides which words become the link. A resource missing either placeholder
             // leaves the link unbalanced or drops it.
-            __w.Write(string.Format(EVBERA.Web.Files.Resources.FilesUCResource.TitleSearchSubfolder, (object)("<a id=\"filesWithoutSubfolders\" class=\"link baseLinkAction\" title=\"" + EVBERA.Web.Files.Resources.FilesUCResource.TitleSearchWithoutSubfolder + "\" >"), (object)"</a>"));
+            __w.Write(string.Format(EVBERA.Web.Files.Resources.FilesUCResource.TitleSearchSubfolder, "<a id=\"filesWithoutSubfolders\" class=\"link baseLinkAction\" title=\"" + EVBERA.Web.Files.Resources.FilesUCResource.TitleSearchWithoutSubfolder + "\" >", "</a>"));
             __w.Write("\r\n    </span>\r\n</div>\r\n\r\n\r\n<div id=\"mainContent\">\r\n    ");
             // The filter container is written only when the base class asks for it. Scripts that
             // expect .files-filter must handle the case where it is absent.

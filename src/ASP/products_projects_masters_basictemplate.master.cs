@@ -128,9 +128,8 @@ namespace ASP
         {
             global::System.Web.UI.WebControls.ContentPlaceHolder @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ContentPlaceHolder();
-            System.Web.UI.TemplateControl parentTemplateControl = this;
             this.BTHeaderContent = @__ctrl;
-            @__ctrl.TemplateControl = parentTemplateControl;
+            @__ctrl.TemplateControl = this;
             @__ctrl.ID = "BTHeaderContent";
 
 
@@ -234,9 +233,8 @@ namespace ASP
         {
             global::System.Web.UI.WebControls.PlaceHolder @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.PlaceHolder();
-            System.Web.UI.TemplateControl parentTemplateControl = this;
             this.createButtonPanel = @__ctrl;
-            @__ctrl.TemplateControl = parentTemplateControl;
+            @__ctrl.TemplateControl = this;
             @__ctrl.ID = "createButtonPanel";
             return @__ctrl;
         }
@@ -261,9 +259,8 @@ namespace ASP
         {
             global::System.Web.UI.WebControls.PlaceHolder @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.PlaceHolder();
-            System.Web.UI.TemplateControl parentTemplateControl = this;
             this.projectsNavigationPanel = @__ctrl;
-            @__ctrl.TemplateControl = parentTemplateControl;
+            @__ctrl.TemplateControl = this;
             @__ctrl.ID = "projectsNavigationPanel";
             return @__ctrl;
         }
@@ -286,9 +283,8 @@ namespace ASP
         {
             global::System.Web.UI.WebControls.ContentPlaceHolder @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ContentPlaceHolder();
-            System.Web.UI.TemplateControl parentTemplateControl = this;
             this.AdditionalColumns = @__ctrl;
-            @__ctrl.TemplateControl = parentTemplateControl;
+            @__ctrl.TemplateControl = this;
             @__ctrl.ID = "AdditionalColumns";
 
 
@@ -359,9 +355,8 @@ namespace ASP
         {
             global::System.Web.UI.WebControls.ContentPlaceHolder @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ContentPlaceHolder();
-            System.Web.UI.TemplateControl parentTemplateControl = this;
             this.FilterContent = @__ctrl;
-            @__ctrl.TemplateControl = parentTemplateControl;
+            @__ctrl.TemplateControl = this;
             @__ctrl.ID = "FilterContent";
 
 
@@ -456,9 +451,8 @@ namespace ASP
         {
             global::System.Web.UI.WebControls.ContentPlaceHolder @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ContentPlaceHolder();
-            System.Web.UI.TemplateControl parentTemplateControl = this;
             this.commonHolder = @__ctrl;
-            @__ctrl.TemplateControl = parentTemplateControl;
+            @__ctrl.TemplateControl = this;
             @__ctrl.ID = "commonHolder";
 
 
@@ -483,9 +477,8 @@ namespace ASP
         {
             global::System.Web.UI.WebControls.PlaceHolder @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.PlaceHolder();
-            System.Web.UI.TemplateControl parentTemplateControl = this;
             this._projectNavigatePanel = @__ctrl;
-            @__ctrl.TemplateControl = parentTemplateControl;
+            @__ctrl.TemplateControl = this;
             @__ctrl.ID = "_projectNavigatePanel";
             return @__ctrl;
         }
@@ -495,9 +488,8 @@ namespace ASP
         {
             global::System.Web.UI.WebControls.ContentPlaceHolder @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ContentPlaceHolder();
-            System.Web.UI.TemplateControl parentTemplateControl = this;
             this.BTPageContent = @__ctrl;
-            @__ctrl.TemplateControl = parentTemplateControl;
+            @__ctrl.TemplateControl = this;
             @__ctrl.ID = "BTPageContent";
 
 
@@ -522,9 +514,8 @@ namespace ASP
         {
             global::System.Web.UI.WebControls.PlaceHolder @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.PlaceHolder();
-            System.Web.UI.TemplateControl parentTemplateControl = this;
             this._commonPopupHolder = @__ctrl;
-            @__ctrl.TemplateControl = parentTemplateControl;
+            @__ctrl.TemplateControl = this;
             @__ctrl.ID = "_commonPopupHolder";
             return @__ctrl;
         }
