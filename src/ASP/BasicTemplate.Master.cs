@@ -221,8 +221,8 @@ namespace ASP {
             this.AdditionalColumns = placeHolder;
             placeHolder.TemplateControl = this;
             placeHolder.ID = "AdditionalColumns";
-            // AdditionalColumns is both this master's slot ID and the parent slot name it fills,
-            // at line 619; renaming one does not rename the other.
+            // AdditionalColumns is both this master's slot ID and the parent slot name it fills
+            // (AddContentTemplate in __BuildControlTree); renaming one does not rename the other.
             if (this.ContentTemplates != null) {
                 this.__Template_AdditionalColumns = ((System.Web.UI.ITemplate)(this.ContentTemplates["AdditionalColumns"]));
             }
