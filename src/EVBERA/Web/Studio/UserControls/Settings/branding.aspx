@@ -5,7 +5,7 @@
     <dl id="studio_branding">
         <dt><%= Resource.BrandingHelpLink %></dt><dd id="brandingHelpLink"><%= HttpUtility.HtmlEncode(HelpLink) %></dd>
         <dt><%= Resource.BrandingCurrentBrand %></dt><dd id="brandingCurrentBrand"><%= HttpUtility.HtmlEncode(CurrentBrand) %></dd>
-        <dt><%= Resource.BrandingCustomerId %></dt><dd id="brandingCustomerId"><%= HttpUtility.HtmlEncode(CurrentTariffPlan) %></dd>
+        <dt><%= Resource.BrandingCustomerId %></dt><dd id="brandingCustomerId"><%= HttpUtility.HtmlEncode(CurrentCustomerId) %></dd>
         <dt><%= Resource.BrandingTenantId %></dt><dd id="brandingTenantId"><%= CurrentTenantId %></dd>
     </dl>
 </asp:Content>

@@ -17,7 +17,7 @@ namespace EVBERA.Web.Studio.UserControls.Settings
 
         public Brand CurrentBrand { get; set; }
 
-        public String CurrentTariffPlan { get; set; }
+        public String CurrentCustomerId { get; set; }
 
         protected int CurrentTenantId { get; set; }
 
@@ -43,9 +43,7 @@ namespace EVBERA.Web.Studio.UserControls.Settings
 
             CurrentBrand = BrandController.GetCurrent();
 
-            // Stores the current payment's CustomerId, not a plan name, despite the property's
-            // name.
-            CurrentTariffPlan = BillingClient.GetCurrentPayment().CustomerId;
+            CurrentCustomerId = BillingClient.GetCurrentPayment().CustomerId;
 
             CurrentTenantId = CoreContext.TenantManager.GetCurrentTenant().TenantId;
 
