@@ -123,17 +123,24 @@ namespace EVBERA.Web.Studio.Tests
         public HttpResponseMessage PostBack(string path, IDictionary<string, string> values, string email = null)
         {
             var html = Html(path, email);
-            var form = new Dictionary<string, string>();
-            foreach (Match hidden in Regex.Matches(html, "<input type=\"hidden\" name=\"([^\"]+)\"[^>]*? value=\"([^\"]*)\""))
-            {
-                form[hidden.Groups[1].Value] = WebUtility.HtmlDecode(hidden.Groups[2].Value);
-            }
+            var form = HiddenFields(html);
             foreach (var value in values)
             {
                 var name = value.Key.Contains("$") || value.Key.StartsWith("__") || html.Contains("name=\"" + value.Key + "\"") ? value.Key : UniqueName(html, value.Key);
                 form[name] = value.Key == "__EVENTTARGET" && !value.Value.Contains("$") ? UniqueName(html, value.Value) : value.Value;
             }
             return Post(path, form, email);
+        }
+
+        /// <summary>The page's hidden form fields (view state, event validation, ...), as a browser posts them.</summary>
+        public static Dictionary<string, string> HiddenFields(string html)
+        {
+            var form = new Dictionary<string, string>();
+            foreach (Match hidden in Regex.Matches(html, "<input type=\"hidden\" name=\"([^\"]+)\"[^>]*? value=\"([^\"]*)\""))
+            {
+                form[hidden.Groups[1].Value] = WebUtility.HtmlDecode(hidden.Groups[2].Value);
+            }
+            return form;
         }
 
         private static string UniqueName(string html, string id)

@@ -79,12 +79,8 @@ namespace EVBERA.Web.Studio.Tests
             {
                 client.DefaultRequestHeaders.Referrer = new Uri(from);
                 var page = await client.GetStringAsync(Wiki + "Diff.aspx?page=WikiDiffHome&ov=1&nv=3");
-                var form = new Dictionary<string, string>
-                {
-                    { "__VIEWSTATE", WebUtility.HtmlDecode(Regex.Match(page, "id=\"__VIEWSTATE\" value=\"([^\"]*)\"").Groups[1].Value) },
-                    { "__EVENTVALIDATION", WebUtility.HtmlDecode(Regex.Match(page, "id=\"__EVENTVALIDATION\" value=\"([^\"]*)\"").Groups[1].Value) },
-                    { "__EVENTTARGET", Regex.Match(page, "__doPostBack\\(&#39;([^&]*cmdCancel)").Groups[1].Value }
-                };
+                var form = Site.HiddenFields(page);
+                form["__EVENTTARGET"] = Regex.Match(page, "__doPostBack\\(&#39;([^&]*cmdCancel)").Groups[1].Value;
                 Assert.Equal(from, _site.Post(Wiki + "Diff.aspx?page=WikiDiffHome&ov=1&nv=3", form).Headers.Location.OriginalString);
             }
         }
